@@ -13,8 +13,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 
 using Galnelin.Core;
-using Mayoreo;
-using Mayoreo.UIHelper;
 
 namespace Galnelin
 {
