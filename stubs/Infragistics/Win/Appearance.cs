@@ -60,13 +60,9 @@ namespace Infragistics.Win
 
         public ContentAlignment GetTextAlign(ContentAlignment def)
         {
-            int h = hAlign == "Left" ? 0 : hAlign == "Center" ? 1 : hAlign == "Right" ? 2 : -1;
-            int v = vAlign == "Top" ? 0 : vAlign == "Middle" ? 1 : vAlign == "Bottom" ? 2 : -1;
-            if (h < 0 && v < 0) return def;
-            int dh = 0, dv = 0, d = (int)def;
-            while (d >= 16) { d >>= 4; dv++; }
-            while (d > 1) { d >>= 1; dh++; }
-            return (ContentAlignment)(1 << ((h < 0 ? dh : h) + 4 * (v < 0 ? dv : v)));
+            int h = hAlign == "Left" ? 0 : hAlign == "Center" ? 1 : hAlign == "Right" ? 2 : Painter.Horizontal(def);
+            int v = vAlign == "Top" ? 0 : vAlign == "Middle" ? 1 : vAlign == "Bottom" ? 2 : Painter.Vertical(def);
+            return (ContentAlignment)(1 << (h + 4 * v));
         }
 
         public void PaintBackground(Graphics g, Rectangle r, Color fallback)
@@ -147,4 +143,74 @@ namespace Infragistics.Win
     public enum TextTrimming { Default, None, Character, EllipsisCharacter }
     public enum UIElementBorderStyle { Default, None, Dotted, Etched, Raised, Solid }
     public enum UIElementButtonStyle { Default, ButtonSoftExtended, FlatBorderless, Office2003ToolbarButton, Office2007Button, Office2007RibbonButton, OfficeXPToolbarButton, PopupSoftBorderless, WindowsVista }
+}
+
+namespace Infragistics.Win
+{
+    static class Painter
+    {
+        static Color Pick(Color over, Color a, Color c) => !over.IsEmpty ? over : !a.IsEmpty ? a : c;
+
+        public static Appearance Merge(Appearance over, Appearance a)
+        {
+            Appearance m = new Appearance();
+            m.BackColor = Pick(over.BackColor, a.BackColor, Color.Empty);
+            m.BackColor2 = Pick(over.BackColor2, a.BackColor2, Color.Empty);
+            m.BackGradientStyle = over.BackGradientStyle != GradientStyle.Default ? over.BackGradientStyle : a.BackGradientStyle;
+            m.BorderColor = Pick(over.BorderColor, a.BorderColor, Color.Empty);
+            m.ForeColor = Pick(over.ForeColor, a.ForeColor, Color.Empty);
+            m.Image = over.Image ?? a.Image;
+            m.ImageHAlign = a.ImageHAlign;
+            m.ImageVAlign = a.ImageVAlign;
+            m.TextHAlignAsString = over.TextHAlignAsString ?? a.TextHAlignAsString;
+            m.TextVAlignAsString = over.TextVAlignAsString ?? a.TextVAlignAsString;
+            m.FontData.Name = over.FontData.Name ?? a.FontData.Name;
+            m.FontData.SizeInPoints = over.FontData.SizeInPoints > 0 ? over.FontData.SizeInPoints : a.FontData.SizeInPoints;
+            m.FontData.Bold = over.FontData.Bold != DefaultableBoolean.Default ? over.FontData.Bold : a.FontData.Bold;
+            m.FontData.Italic = over.FontData.Italic != DefaultableBoolean.Default ? over.FontData.Italic : a.FontData.Italic;
+            return m;
+        }
+
+        public static void Draw(Graphics g, Control c, Appearance a, string text, Image image, Size imageSize, ContentAlignment defAlign, bool border)
+        {
+            Rectangle r = c.ClientRectangle;
+            a.PaintBackground(g, r, c.BackColor);
+            if (border) { if (a.BorderColor.IsEmpty) ControlPaint.DrawBorder(g, r, SystemColors.ControlDark, ButtonBorderStyle.Solid); else a.PaintBorder(g, r); }
+            Color fore = c.Enabled ? Pick(Color.Empty, a.ForeColor, c.ForeColor) : SystemColors.GrayText;
+            ContentAlignment align = a.GetTextAlign(defAlign);
+            Rectangle tr = Rectangle.Inflate(r, -3, -2);
+            Font font = a.GetFont(c.Font);
+            if (image != null)
+            {
+                Size isz = imageSize.IsEmpty ? image.Size : imageSize;
+                if (a.ImageVAlign == VAlign.Top && a.ImageHAlign == HAlign.Center)
+                {
+                    g.DrawImage(image, new Rectangle(r.X + (r.Width - isz.Width) / 2, r.Y + 3, isz.Width, isz.Height));
+                    tr = Rectangle.FromLTRB(tr.Left, r.Y + 3 + isz.Height, tr.Right, tr.Bottom);
+                }
+                else
+                {
+                    int tw = string.IsNullOrEmpty(text) ? 0 : Math.Min(TextRenderer.MeasureText(text, font).Width, tr.Width - isz.Width - 4);
+                    int total = isz.Width + (tw > 0 ? tw + 4 : 0);
+                    int h = Horizontal(align), x = h == 0 ? tr.X : h == 2 ? tr.Right - total : tr.X + (tr.Width - total) / 2;
+                    g.DrawImage(image, new Rectangle(x, r.Y + (r.Height - isz.Height) / 2, isz.Width, isz.Height));
+                    tr = new Rectangle(x + isz.Width + 4, tr.Y, Math.Max(tw, 0), tr.Height);
+                    align = (ContentAlignment)(1 << 4 * Vertical(align));
+                }
+            }
+            if (!string.IsNullOrEmpty(text))
+                TextRenderer.DrawText(g, text, font, tr, fore, Flags(align) | TextFormatFlags.WordBreak | TextFormatFlags.EndEllipsis);
+            if (!ReferenceEquals(font, c.Font)) font.Dispose();
+        }
+
+        public static int Horizontal(ContentAlignment a) { int v = (int)a; v = (v | v >> 4 | v >> 8) & 7; return v == 1 ? 0 : v == 2 ? 1 : 2; }
+        public static int Vertical(ContentAlignment a) { int v = (int)a; return (v & 7) != 0 ? 0 : (v & 0x70) != 0 ? 1 : 2; }
+
+        public static TextFormatFlags Flags(ContentAlignment a)
+        {
+            int h = Horizontal(a), v = Vertical(a);
+            return (v == 0 ? TextFormatFlags.Top : v == 1 ? TextFormatFlags.VerticalCenter : TextFormatFlags.Bottom)
+                | (h == 0 ? TextFormatFlags.Left : h == 1 ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Right);
+        }
+    }
 }
