@@ -4,28 +4,12 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinToolbars;
 using Devart.Data.PostgreSql;
 using Galnelin.Core.Users_Login;
-using Galnelin.Core.Planillas.Horas_Adicionales.Cls;
-using Galnelin.Core.Planillas.Cierre_Horas_Autorizacion.Cls;
 using Core.Clases.CajaDialogo;
 using Galnelin.Core.Usuarios;
-using Galnelin.Core.Usuarios.Cls;
-using Core.Controles.Code;
-using Galnelin.Core.Kardex.Cls;
-using Galnelin.Core.AccesoUsuarios;
-using Galnelin.Core.Planillas.Inasistencias.Cls;
-using Galnelin.Core.Usuarios.Cls.Tipo_Pago;
-using Galnelin.Mantenimiento_de_Tipo_de_Pago;
-using Galnelin.Mantenimiento_de_Tipo_de_Pago.BLL;
-using Galnelin.Core.Planillas.Feriados.Cls;
 using Galnelin.Core.Compras_Otros.PrecioRecomendadoProveedor;
-using Galnelin.Core.Compras_Dashboard.Cls;
-using Galnelin.Core.Planillas.Prestaciones_Derechos_Laborales.Cls;
-using Galnelin.Core.Inicializacion;
 using Galnelin.Core.Credito_Corto_Plazo;
-using Galnelin.Core.Planillas.Feriados;
 using Galnelin.Core.Factor_Cambiario_Contabilidad;
 using Galnelin.Core.Mantenimiento_Asesores;
-using PrecioRecomendadoCls = Galnelin.Core.Compras_Otros.PrecioRecomendadoProveedor.Cls;
 using TipoFacturacion = Galnelin.Core.Tools.TipoFacturacion;
 using Galnelin.Core.Caja;
 using Galnelin.Core.Reportes.Prestamos;
@@ -2699,7 +2683,7 @@ case "Utilidades Por Cliente":
                 case "mPartidadeVentas": if (permisos.VerificarPermisosDeVentana("frmRptPartidadeVentas", sUser)) forma = new Galnelin.Reportes.frmRptPartidadeVentas(pscConnection, sSucursal); else { error_control = true; name_form = "frmRptPartidadeVentas"; }  break;
                 case "rpt_requisicion": if (permisos.VerificarPermisosDeVentana("frmrptrequisicion", sUser)) { forma = new Galnelin.Reportes.frmrptrequisicion(pscConnection, sSucursal); } else { forma = null; error_control = true; name_form = "frmrptrequisicion"; }  break;
                 case "Historial Vehiculo": if (permisos.VerificarPermisosDeVentana("frmRptHistorialVehiculo", sUser)) { forma = new Galnelin.WorkShop.Reportes.frmRptHistorialVehiculo(pscConnection, sSucursal); } else { forma = null; error_control = true; name_form = "frmRptHistorialVehiculo"; }  break;
-                case "mFile_Usuarios": if (permisos.VerificarPermisosDeVentana("frmMantenimientoUsuarios", sUser)) { forma = new frmMantenimientoUsuarios(pscConnection); } else { forma = null; error_control = true; name_form = "frmMantenimientoUsuarios"; }  break;
+                case "mFile_Usuarios": if (permisos.VerificarPermisosDeVentana("frmMantenimientoUsuarios", sUser)) { forma = new LorreLix.Usuarios.frmMantenimientoUsuarios(pscConnection); } else { forma = null; error_control = true; name_form = "frmMantenimientoUsuarios"; }  break;
                 case "mFile_Pantallas": if (permisos.VerificarPermisosDeVentana("frmMantenimientoFormas", sUser)) { forma = new frmMantenimientoFormas(pscConnection); } else { forma = null; error_control = true; name_form = "frmMantenimientoFormas"; }  break;
                 case "mFacturacion_Facturacion_rapida":
                     if (permisos.VerificarPermisosDeVentana("frmFacturacion_Nuevo", sUser))

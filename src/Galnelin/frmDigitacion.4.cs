@@ -7,23 +7,15 @@ using System.Security;
 using Infragistics.Win.UltraWinDock;
 using Infragistics.Win.UltraWinGrid;
 using GrapeCity.ActiveReports;
-using Core.Clases.FileConfiguration;
 using Devart.Data.PostgreSql;
 using System.Text;
 using System.Linq;
-using Core.Clases.DataBase;
 using System.Threading;
 using Infragistics.Win.UltraWinListView;
-using Core.Clases.Semaforos;
-using Core.Clases.AplicacionBancaria;
 using Galnelin.Core.Users_Login;
-using Core.Clases.Sorteos;
-using Core.Clases.Login;
 using Galnelin.Bodega.V2.ResumenSolicitudes;
-using Core.Clases.Comunes;
 using Galnelin.Core;
 using Galnelin.Core.Compras_Dashboard.Pantallas;
-using MainGalnelin;
 
 namespace Galnelin
 {

@@ -10,8 +10,7 @@ using System.Data;
 
 using Galnelin.Core;
 using Galnelin.Core.Usuarios;
-using Galnelin.Core.Tools;
-using Galnelin.Core.Exceptions;
+using TipoFacturacion = Galnelin.Core.Tools.TipoFacturacion;
 using Galnelin.Bodega;
 #endregion
 

@@ -8,29 +8,17 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.UltraWinToolTip;
 using Core.Clases.CajaDialogo;
-using Core.DialogosFinales;
 using System.Net.NetworkInformation;
 using Galnelin.Bodega;
-using Mayoreo.Clases;
-using TeleMarketing;
 using Galnelin.WorkShop;
 using Mayoreo.Formulario;
-using Galnelin.WorkShop.ConsultasdeFacturacion;
 using Infragistics.Win;
-using Galnelin.WorkShop.Documentos_Fiscales;
 using GrapeCity.ActiveReports.Export.Excel;
 using GrapeCity.ActiveReports.Export.Pdf;
 using System.Security.Cryptography;
-using Galnelin.Core.Conexiones;
-using Galnelin.Core.Carga_de_Registros;
 using Galnelin.Core;
 using Galnelin.Bodega.V2.ResumenSolicitudes;
-using Galnelin.Networking.TeleventasSistemaA7.UI.Forms.Principales;
-using Administracion_de_Ruteros.Formularios.Clientes.Conductores;
-using Galnelin.Operaciones_Express;
 
-using Aportaciones;
-using Galnelin.Administracion_de_Sistema;
 using ControlTareas;
 
 

@@ -7,35 +7,20 @@ using System.Windows.Forms;
 
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
-using Mayoreo.Controles;
 
 using Devart.Data.PostgreSql;
 
 using Galnelin.Core;
 using Galnelin.Core.ConfiguracionDescuentoPorFamilia;
-using Galnelin.Core.Dcs;
-using Galnelin.Core.Dcs.Correos;
-using Galnelin.Core.Dcs.Security;
-using Galnelin.Core.Fdoc;
-using Galnelin.Core.General;
-using Galnelin.Core.SC;
-using Galnelin.Core.Security;
 using Galnelin.Core.Users_Login;
-using Galnelin.DescargaProcesada;
 using Galnelin.Mayoreo;
-using Galnelin.Mayoreo.Regalias;
-using Galnelin.Mayoreo.ReportesCobranza;
 using Galnelin.Reportes;
-using Galnelin.Reportes.HandHeld;
 using Galnelin.TeleMarketing;
-using Galnelin.Windows;
-using Galnelin.Windows.Contracts;
 using Galnelin.CuentasxCobrar;
 using Galnelin.CuentasxCobrar.Reporte;
 using Galnelin.CuentasxCobrar.FormaPagoDepositoBotonPago;
 using Mayoreo;
 
-using Galnelin.Process;
 using Galnelin.Bodega;
 
 
