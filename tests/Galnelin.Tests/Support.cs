@@ -30,8 +30,25 @@ namespace Galnelin.Tests
         }
     }
 
+    // The screens' own controls and handlers, as the designer wires them.
+    static class Pantalla
+    {
+        const BindingFlags Todo = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+
+        public static T Campo<T>(object o, string nombre)
+        {
+            return (T)o.GetType().GetField(nombre, Todo).GetValue(o);
+        }
+
+        public static object Ejecutar(object o, string metodo, params object[] args)
+        {
+            return o.GetType().GetMethod(metodo, Todo).Invoke(o, args);
+        }
+    }
+
     // Answers the modal windows that open while an action runs: a DialogResult closes the next one with that result,
-    // an Action<Form> handles it. Returns the texts of the message boxes shown.
+    // an Action<Form> handles it
+    // (after the window's own loop has started). Returns the texts of the message boxes shown.
     static class Modals
     {
         static readonly FieldInfo Texto = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic)
@@ -52,7 +69,7 @@ namespace Galnelin.Tests
                     bool mensaje = Texto.DeclaringType.IsInstanceOfType(f);
                     if (mensaje) shown.Add((string)Texto.GetValue(f));
                     object answer = next < answers.Length ? answers[next++] : (mensaje ? DialogResult.OK : DialogResult.Cancel);
-                    if (answer is Action<Form> handle) handle(f);
+                    if (answer is Action<Form> handle) f.BeginInvoke(handle, f);
                     else f.DialogResult = (DialogResult)answer;
                 }
             };
