@@ -222,9 +222,9 @@ namespace LorreLix.Usuarios
             dtUsuarios.Clear();
             DataTable dtLista = new DataTable("dtUsuarios");
             dtLista.Columns.Add("usesysid",typeof(Int32));
-            // "{}" is the text form of an empty PostgreSQL array, so a group with no members also
-            // gets an empty list.
-            if (oLista != DBNull.Value && oLista != null && oLista.ToString() != "{}")
+            dtUsuarios = dtLista;
+            // An empty array is a group with no members, which also gets an empty list.
+            if (oLista != DBNull.Value && oLista != null && ((Int32[])oLista).Length > 0)
             {
                 string[] lista = oLista.ToString().Replace("{", "").Replace("}", "").Split(',');
                 foreach (string i in lista)

@@ -32,7 +32,7 @@ namespace Galnelin.Core.Usuarios
             cmd.Parameters.Add("formato", PgSqlType.VarChar).Value = sFormato;
             for (int i = 0; i < valores.Length; i++)
             {
-                sql += ", :v" + i;
+                sql += ", :v" + i + "::text";
                 cmd.Parameters.Add("v" + i, PgSqlType.VarChar).Value = valores[i];
             }
             cmd.CommandText = sql + ")";

@@ -1,0 +1,201 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Devart.Data.PostgreSql;
+using Galnelin.Core.Users_Login;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinEditors;
+using LorreLix.Usuarios;
+using LorreLix.Usuarios.Permisos;
+using Xunit;
+using static Galnelin.Tests.Pantalla;
+
+namespace Galnelin.Tests
+{
+    // The administration screens, constructed as the main window constructs them, acting as the administrator role.
+    public class AdminTests
+    {
+        static PgSqlConnection Admin() => Db.Open("galnelin_admin", "galnelin_admin");
+
+        static string[] Clic(object forma, string manejador, params object[] respuestas) =>
+            Modals.Run(() => Ejecutar(forma, manejador, forma, EventArgs.Empty), respuestas).ToArray();
+
+        static string[] Poner(UltraGridCell celda, object valor, params object[] respuestas) =>
+            Modals.Run(() => celda.Value = valor, respuestas).ToArray();
+
+        static UltraGridRow Fila(UltraGrid grid, string columna, string valor) =>
+            grid.Rows.FirstOrDefault(f => Convert.ToString(f.Cells[columna].Value).Trim() == valor);
+
+        static object Rol(string campo, string rol) => Db.Scalar("select " + campo + " from pg_roles where rolname = '" + rol + "'");
+
+        [Fact]
+        public void Usuarios_AgregarModificarYBorrar_ElRolPuedeEntrarConSuClave()
+        {
+            var frm = new frmMantenimientoUsuarios(Admin());
+            var grid = Campo<UltraGrid>(frm, "grdUsuarios");
+            Clic(frm, "cmdAgregarNuevo_Click");
+            var nueva = grid.ActiveRow;
+            Poner(nueva.Cells["password"], "clave1", DialogResult.OK);
+            var mensajes = Poner(nueva.Cells["username"], "tusuario", DialogResult.Yes, DialogResult.OK);
+            Assert.Equal(new[] { "Esta seguro de guardar este nuevo usuario?", "Usuario Ingresado Satisfactoriamente!" }, mensajes);
+            Assert.Equal(true, Rol("rolcanlogin", "tusuario"));
+            PgSqlConnection sin = Admin();
+            Assert.Equal("clave1", new UsersLogin(ref sin).BuscarPasswordUserDB("tusuario"));
+            Db.Open("tusuario", "clave1").Close();
+
+            mensajes = Poner(Fila(grid, "username", "tusuario").Cells["usersuper"], true, DialogResult.Yes, DialogResult.OK);
+            Assert.Equal("Usuario Modificado Satisfactoriamente!", mensajes[1]);
+            Assert.Equal(true, Rol("rolsuper", "tusuario"));
+            Db.Open("tusuario", "clave1").Close();
+
+            grid.ActiveRow = Fila(grid, "username", "tusuario");
+            mensajes = Clic(frm, "cmdEliminar_Click", DialogResult.Yes, DialogResult.OK);
+            Assert.Equal("Usuario Eliminado Satisfactoriamente!", mensajes[1]);
+            Assert.Null(Rol("rolname", "tusuario"));
+            Assert.Null(Fila(grid, "username", "tusuario"));
+        }
+
+        [Fact]
+        public void Grupos_AgregarRenombrarYBorrar()
+        {
+            var frm = new frmMantenimientoGrupos(Admin());
+            var grid = Campo<UltraGrid>(frm, "grdUsuarios");
+            var mensajes = Poner(grid.Rows.TemplateAddRow.Cells["groname"], "tgrupo", DialogResult.Yes, DialogResult.OK);
+            Assert.Equal("Grupo Ingresado Satisfactoriamente!", mensajes[1]);
+            Assert.Equal(false, Rol("rolcanlogin", "tgrupo"));
+
+            mensajes = Poner(Fila(grid, "groname", "tgrupo").Cells["groname"], "tgrupo2", DialogResult.Yes, DialogResult.OK);
+            Assert.Equal("Grupo Modificado Satisfactoriamente!", mensajes[1]);
+            Assert.Null(Rol("rolname", "tgrupo"));
+            Assert.NotNull(Fila(grid, "groname", "tgrupo2"));
+
+            grid.ActiveRow = Fila(grid, "groname", "tgrupo2");
+            mensajes = Clic(frm, "cmdEliminar_Click", DialogResult.Yes, DialogResult.OK);
+            Assert.Equal("Grupo Eliminado Satisfactoriamente!", mensajes[1]);
+            Assert.Null(Rol("rolname", "tgrupo2"));
+            Assert.Null(Fila(grid, "groname", "tgrupo2"));
+        }
+
+        [Fact]
+        public void GruposUsuarios_AgregarYQuitarMiembro()
+        {
+            Db.Scalar("create group tmiembros; create user tmiembro1; create user tmiembro2 in group tmiembros");
+            var frm = new frmMantenimientoGruposUsuarios(Admin());
+            var grupos = Campo<UltraGrid>(frm, "grdGrupos");
+            var miembros = Campo<UltraGrid>(frm, "grdUsuarios");
+            grupos.ActiveRow = Fila(grupos, "groname", "tmiembros");
+            Assert.Equal(new[] { "tmiembro2" }, miembros.Rows.Select(f => f.Cells[0].Text).ToArray());
+
+            var id = Db.Scalar("select usesysid::int from pg_user where usename = 'tmiembro1'");
+            var mensajes = Poner(miembros.Rows.TemplateAddRow.Cells["usesysid"], id, DialogResult.Yes, DialogResult.OK);
+            Assert.Equal(new[] { "Desea agregar el usuario tmiembro1 al grupo tmiembros ?", "Usuario agregado a grupo satisfactoriamente!" }, mensajes);
+            Assert.Equal(true, Db.Scalar("select pg_has_role('tmiembro1', 'tmiembros', 'member')"));
+
+            miembros.ActiveRow = Fila(miembros, "usesysid", Convert.ToString(Db.Scalar("select usesysid::int from pg_user where usename = 'tmiembro2'")));
+            mensajes = Clic(frm, "cmdEliminar_Click", DialogResult.Yes, DialogResult.OK);
+            Assert.Equal(new[] { "Esta seguro de remover a tmiembro2 del grupo de tmiembros?", "Usuario Eliminado del Grupo satisfactoriamente!" }, mensajes);
+            Assert.Equal(false, Db.Scalar("select pg_has_role('tmiembro2', 'tmiembros', 'member')"));
+        }
+
+        [Fact]
+        public void GruposUsuarios_Rechazos()
+        {
+            Db.Scalar("create group trechazo; create user trech1 in group trechazo; create user trech2 in group trechazo; create group tvacio");
+            var frm = new frmMantenimientoGruposUsuarios(Admin());
+            var grupos = Campo<UltraGrid>(frm, "grdGrupos");
+            var miembros = Campo<UltraGrid>(frm, "grdUsuarios");
+            Assert.Equal(new[] { "No hay un grupo seleccionado!" }, Poner(miembros.Rows.TemplateAddRow.Cells["usesysid"], 10));
+            grupos.ActiveRow = Fila(grupos, "groname", "tvacio");
+            Assert.Empty(miembros.Rows);
+
+            grupos.ActiveRow = Fila(grupos, "groname", "trechazo");
+            Assert.Equal(new[] { "trech1", "trech2" }, miembros.Rows.Select(f => f.Cells[0].Text).OrderBy(t => t).ToArray());
+            var id = Db.Scalar("select usesysid::int from pg_user where usename = 'trech1'");
+            Assert.Equal(new[] { "Este usuario ya pertenece al grupo trechazo!" }, Poner(miembros.Rows.TemplateAddRow.Cells["usesysid"], id));
+            Assert.Equal(new[] { "El 999999 no existe!" }, Poner(miembros.Rows.TemplateAddRow.Cells["usesysid"], 999999));
+        }
+
+        static object Permitidas(string rol) => Db.Scalar("select string_agg(nombreventana, ',' order by nombreventana) || '/' || count(*) from ventanas_usuarios_permisos where usuario = '" + rol + "' and permitir");
+
+        static int Visibles(UltraGrid grid)
+        {
+            Application.DoEvents();
+            return grid.Controls.OfType<DataGridView>().Single().Rows.Count;
+        }
+
+        [Fact]
+        public void PermisosVentana_MarcarFiltrarTodasYGuardar()
+        {
+            Db.Scalar("create group tpermisos");
+            using (var frm = new frmMantenimientoPermisosUsuariosVentana(Admin()))
+            {
+                frm.Show();
+                var roles = Campo<UltraGrid>(frm, "grdUsuariosGrupos");
+                var ventanas = Campo<UltraGrid>(frm, "grdVentanas");
+                roles.ActiveRow = Fila(roles, "usuario", "tpermisos");
+                Assert.Equal(5, ventanas.Rows.Count(f => (bool)f.Cells["permitir"].Value == false));
+                Fila(ventanas, "nombreventana", "frmGroups").Cells["permitir"].Value = true;
+                var mensajes = Clic(frm, "cmdGuardar_Click", DialogResult.Yes, DialogResult.OK);
+                Assert.Equal(new[] { "Desea Guardar los cambios realizados a los permisos de tpermisos?", "Permisos guardados satisfactoriamente!" }, mensajes);
+                Assert.Equal("frmGroups/1", Permitidas("tpermisos"));
+                Assert.Equal(5L, Db.Scalar("select count(*) from ventanas_usuarios_permisos where usuario = 'tpermisos'"));
+
+                Campo<UltraTextEditor>(frm, "txtFiltro").Value = "grupos";
+                Assert.Equal(1, Visibles(ventanas));
+                Campo<UltraCheckEditor>(frm, "chkSeleccionarTodos").Checked = true;
+                Clic(frm, "cmdGuardar_Click", DialogResult.Yes, DialogResult.OK);
+                Assert.Equal(5L, Db.Scalar("select count(*) from ventanas_usuarios_permisos where usuario = 'tpermisos' and permitir"));
+
+                roles.ActiveRow = Fila(roles, "usuario", "jperez");
+                Assert.Equal(5, ventanas.Rows.Count(f => (bool)f.Cells["permitir"].Value == false));
+            }
+        }
+
+        static void Seleccionar(UltraGrid grid, UltraGridRow fila)
+        {
+            Application.DoEvents();
+            grid.Controls.OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().Single(r => r.Tag == fila).Selected = true;
+        }
+
+        [Fact]
+        public void Ventanas_AgregarModificarYBorrar()
+        {
+            using (var frm = new frmMantenimientoVentanas(Admin()))
+            {
+                frm.Show();
+                var grid = Campo<UltraGrid>(frm, "grdVentanas");
+                Clic(frm, "cmdAgregarNuevo_Click");
+                grid.ActiveRow.Cells["nombreventana"].Value = "frmPrueba";
+                grid.ActiveRow.Cells["alias"].Value = "Prueba";
+                grid.ActiveRow = grid.Rows[0];
+                Assert.Equal("Prueba", Db.Scalar("select alias from ventanas_sistema where nombreventana = 'frmPrueba'"));
+
+                var fila = Fila(grid, "nombreventana", "frmPrueba");
+                grid.ActiveRow = fila;
+                fila.Cells["alias"].Value = "Prueba dos";
+                grid.ActiveRow = grid.Rows[0];
+                Assert.Equal("Prueba dos", Db.Scalar("select alias from ventanas_sistema where nombreventana = 'frmPrueba'"));
+
+                Seleccionar(grid, Fila(grid, "nombreventana", "frmPrueba"));
+                Assert.Equal(new[] { "Esta seguro de borrar las filas seleccionados?" }, Clic(frm, "cmdEliminar_Click", DialogResult.Yes));
+                Assert.Equal(0L, Db.Scalar("select count(*) from ventanas_sistema where nombreventana = 'frmPrueba'"));
+                Assert.Null(Fila(grid, "nombreventana", "frmPrueba"));
+            }
+        }
+
+        [Fact]
+        public void Ventanas_SinAlias_Avisa()
+        {
+            using (var frm = new frmMantenimientoVentanas(Admin()))
+            {
+                frm.Show();
+                var grid = Campo<UltraGrid>(frm, "grdVentanas");
+                Clic(frm, "cmdAgregarNuevo_Click");
+                grid.ActiveRow.Cells["nombreventana"].Value = "frmSinAlias";
+                var mensajes = Modals.Run(() => grid.ActiveRow = grid.Rows[0]);
+                Assert.Equal(new[] { "No se puede continuar, Debe ingresar el Nombre de la Ventana y el Alias" }, mensajes);
+                Assert.Equal(0L, Db.Scalar("select count(*) from ventanas_sistema where nombreventana = 'frmSinAlias'"));
+            }
+        }
+    }
+}
