@@ -197,5 +197,57 @@ namespace Galnelin.Tests
                 Assert.Equal(0L, Db.Scalar("select count(*) from ventanas_sistema where nombreventana = 'frmSinAlias'"));
             }
         }
+
+        [Fact]
+        public void Formas_AgregarSeguirLaFilaModificarYBorrar()
+        {
+            var frm = new frmMantenimientoFormas(Admin());
+            var grid = Campo<UltraGrid>(frm, "grdWindows");
+            Campo<UltraTextEditor>(frm, "txtForm").Text = "frmPerfil";
+            Campo<UltraCheckEditor>(frm, "chkSuper").Checked = true;
+            Campo<UltraCheckEditor>(frm, "chkFacturacion").Checked = true;
+            Assert.Equal(new[] { "Se ha guardado el cambio con exito." }, Clic(frm, "cmdAgregar_Click"));
+            Assert.Equal("10000100", Db.Scalar("select permission from permissions_windows where \"window\" = 'frmPerfil'"));
+            Assert.False(Campo<UltraCheckEditor>(frm, "chkSuper").Checked);
+
+            grid.ActiveRow = Fila(grid, "window", "frmPerfil");
+            Assert.Equal("frmPerfil", Campo<UltraTextEditor>(frm, "txtForm").Text);
+            Assert.True(Campo<UltraCheckEditor>(frm, "chkFacturacion").Checked);
+            Campo<UltraCheckEditor>(frm, "chkAdmin").Checked = true;
+            Clic(frm, "cmdModificar_Click");
+            Assert.Equal("10100100", Db.Scalar("select permission from permissions_windows where \"window\" = 'frmPerfil'"));
+
+            Campo<UltraTextEditor>(frm, "txtForm").Text = "frmPerfil";
+            Clic(frm, "cmdBorrar_Click");
+            Assert.Equal(0L, Db.Scalar("select count(*) from permissions_windows where \"window\" = 'frmPerfil'"));
+            Assert.Null(Fila(grid, "window", "frmPerfil"));
+        }
+
+        [Fact]
+        public void Formas_Rechazos()
+        {
+            Db.Scalar("insert into permissions_windows values ('frmDoble', '10000000'), ('frmMal', '101')");
+            var frm = new frmMantenimientoFormas(Admin());
+            Campo<UltraTextEditor>(frm, "txtForm").Text = "frmDoble";
+            Assert.StartsWith("Error: ", Assert.Single(Clic(frm, "cmdAgregar_Click")));
+            var grid = Campo<UltraGrid>(frm, "grdWindows");
+            Assert.Equal(new[] { "Los permisos no estan bien escritos." }, Modals.Run(() => grid.ActiveRow = Fila(grid, "window", "frmMal")));
+        }
+
+        [Fact]
+        public void Grupos_GrantDeTablas_ElGrupoTieneLosPrivilegios()
+        {
+            Db.Scalar("create group tgrant");
+            var frm = new frmGroups(Admin());
+            var grid = Campo<UltraGrid>(frm, "grdTablas");
+            Campo<UltraCombo>(frm, "cbxUsuario").Value = "tgrant";
+            Fila(grid, "tablename", "ventanas_sistema").Cells["grant"].Value = true;
+            Fila(grid, "tablename", "autorizaciones_niveles").Cells["grant"].Value = true;
+            Campo<UltraCheckEditor>(frm, "chkSelect").Checked = true;
+            Campo<UltraCheckEditor>(frm, "chkInsert").Checked = true;
+            Clic(frm, "cmdGrant_Click");
+            Assert.Equal(true, Db.Scalar("select has_table_privilege('tgrant', 'public.ventanas_sistema', 'SELECT, INSERT') and has_table_privilege('tgrant', 'public.autorizaciones_niveles', 'INSERT')"));
+            Assert.Equal(false, Db.Scalar("select has_table_privilege('tgrant', 'public.ventanas_sistema', 'UPDATE') or has_table_privilege('tgrant', 'public.localidades', 'SELECT')"));
+        }
     }
 }
