@@ -5,6 +5,8 @@ using Devart.Data.PostgreSql;
 using Galnelin.Core.Users_Login;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinSchedule;
+using LorreLix;
 using LorreLix.Usuarios;
 using LorreLix.Usuarios.Permisos;
 using Xunit;
@@ -146,6 +148,9 @@ namespace Galnelin.Tests
                 Clic(frm, "cmdGuardar_Click", DialogResult.Yes, DialogResult.OK);
                 Assert.Equal(5L, Db.Scalar("select count(*) from ventanas_usuarios_permisos where usuario = 'tpermisos' and permitir"));
 
+                Form catalogo = null;
+                Clic(frm, "cmdAgregarUsuarios_Click", (Action<Form>)(f => { catalogo = f; f.Close(); }));
+                Assert.IsType<frmMantenimientoVentanas>(catalogo);
                 roles.ActiveRow = Fila(roles, "usuario", "jperez");
                 Assert.Equal(5, ventanas.Rows.Count(f => (bool)f.Cells["permitir"].Value == false));
             }
@@ -248,6 +253,120 @@ namespace Galnelin.Tests
             Clic(frm, "cmdGrant_Click");
             Assert.Equal(true, Db.Scalar("select has_table_privilege('tgrant', 'public.ventanas_sistema', 'SELECT, INSERT') and has_table_privilege('tgrant', 'public.autorizaciones_niveles', 'INSERT')"));
             Assert.Equal(false, Db.Scalar("select has_table_privilege('tgrant', 'public.ventanas_sistema', 'UPDATE') or has_table_privilege('tgrant', 'public.localidades', 'SELECT')"));
+        }
+
+        static AdminTests()
+        {
+            Db.Scalar(@"insert into planilla.empleados (codigoempleado, primernombre, primerapellido, sucursal, inhabilitado) values
+                ('A10', 'Tito', 'Nivel', '1', false), ('A11', 'Baja', 'Nivel', '1', true)");
+        }
+
+        static frmMantenimientoPermisosSistema Niveles() => new frmMantenimientoPermisosSistema(Admin(), "1");
+
+        [Fact]
+        public void Niveles_AgregarYCambiarFechasDeUnNivel()
+        {
+            var frm = Niveles();
+            var grid = Campo<UltraGrid>(frm, "grDetalle");
+            Assert.NotNull(Fila(grid, "username", "A10"));
+            Assert.Null(Fila(grid, "username", "A11"));
+            Clic(frm, "cmdLimpiar_Click");
+            Campo<UltraCombo>(frm, "cmbUsuario").Value = "A10";
+            Campo<UltraCombo>(frm, "cmbSucursal").Value = "1";
+            Campo<UltraCombo>(frm, "cmbNivelAutorizacion").Value = 2;
+            Campo<UltraCalendarCombo>(frm, "cmbFechaInicioAutorizacion").Value = new DateTime(2024, 3, 1);
+            var mensajes = Clic(frm, "cmdGuardar_Click", DialogResult.Yes, DialogResult.OK);
+            Assert.Equal(new[] { "Esta seguro q desea continuar?", "Nivel de Autorizacion Salvados Satisfactoriamente!!!!!" }, mensajes);
+            Assert.Equal("2024-03-01/", Db.Scalar("select fechainicioautorizacion || '/' || coalesce(fechacaducidadautorizacion::text, '') from autorizaciones_sistema where username = 'A10' and sucursal = '1' and nivelautorizacion = 2"));
+
+            var empleado = Fila(grid, "username", "A10");
+            grid.ActiveRow = empleado;
+            empleado.ExpandAll();
+            grid.PerformAction(UltraGridAction.BelowRow);
+            Assert.Equal(grid.DisplayLayout.Bands[1], grid.ActiveRow.Band);
+            Assert.Equal("GERENTE DE SUCURSAL", grid.ActiveRow.Cells["nivelautorizacion"].Text);
+            Ejecutar(frm, "grDetalle_DoubleClick", grid, EventArgs.Empty);
+            Assert.Equal("Modificar", Campo<Infragistics.Win.Misc.UltraButton>(frm, "cmdGuardar").Text);
+            Assert.False(Campo<UltraCombo>(frm, "cmbNivelAutorizacion").Enabled);
+            Campo<UltraCalendarCombo>(frm, "cmbFechaCaducidadAutorizacion").Value = new DateTime(2030, 1, 31);
+            mensajes = Clic(frm, "cmdGuardar_Click", DialogResult.Yes, DialogResult.OK);
+            Assert.Equal("Nivel de Autorizacion Actualizado Satisfactoriamente!!!!!", mensajes[1]);
+            Assert.Equal("2024-03-01/2030-01-31", Db.Scalar("select fechainicioautorizacion || '/' || coalesce(fechacaducidadautorizacion::text, '') from autorizaciones_sistema where username = 'A10' and sucursal = '1' and nivelautorizacion = 2"));
+        }
+
+        [Fact]
+        public void Niveles_FaltanDatos_Avisa()
+        {
+            var frm = Niveles();
+            Clic(frm, "cmdLimpiar_Click");
+            Campo<UltraCombo>(frm, "cmbUsuario").Value = "A10";
+            Assert.Equal(new[] { "Faltan datos importantes q ingresar" }, Clic(frm, "cmdGuardar_Click"));
+        }
+
+        [Fact]
+        public void Niveles_FiltroDeInhabilitadosYBusquedaDeEmpleadoConF2()
+        {
+            var frm = Niveles();
+            var grid = Campo<UltraGrid>(frm, "grDetalle");
+            Campo<UltraCheckEditor>(frm, "chkEmpleadoHabilitados").Checked = false;
+            Assert.NotNull(Fila(grid, "username", "A11"));
+            Assert.Null(Fila(grid, "username", "A10"));
+
+            Action<Form> elegir = f =>
+            {
+                Campo<TextBox>(f, "txtBuscar").Text = "baja";
+                Ejecutar(f, "cmdAceptar_Click", f, EventArgs.Empty);
+            };
+            var usuario = Campo<UltraCombo>(frm, "cmbUsuario");
+            Modals.Run(() => Ejecutar(frm, "cmbUsuario_KeyDown", usuario, new KeyEventArgs(Keys.F2)), elegir);
+            Assert.Equal("A11", usuario.Value);
+        }
+
+        [Fact]
+        public void Usuarios_Rechazos()
+        {
+            var frm = new frmMantenimientoUsuarios(Admin());
+            var grid = Campo<UltraGrid>(frm, "grdUsuarios");
+            Assert.Equal(new[] { "Ingrese un nombre unico de usuario!" }, Poner(grid.Rows.TemplateAddRow.Cells["password"], "clave"));
+            Assert.Equal(new[] { "Nombre de usuario ya existe!!" }, Poner(grid.Rows.TemplateAddRow.Cells["username"], "JPEREZ "));
+            grid = Campo<UltraGrid>(new frmMantenimientoUsuarios(Admin()), "grdUsuarios");
+            Assert.Equal(new[] { "Debe ingresar una contraseña, no se aceptan contraseñas vacias!" }, Poner(grid.Rows.TemplateAddRow.Cells["username"], "tsinclave"));
+            Assert.Null(Rol("rolname", "tsinclave"));
+        }
+
+        [Fact]
+        public void Grupos_Rechazos()
+        {
+            Db.Scalar("create group tdoble");
+            var frm = new frmMantenimientoGrupos(Admin());
+            var grid = Campo<UltraGrid>(frm, "grdUsuarios");
+            Assert.Equal(new[] { "Nombre de Grupo ya existe!!" }, Poner(grid.Rows.TemplateAddRow.Cells["groname"], "TDoble"));
+            Assert.Equal(new[] { "Esta seguro de guardar este nuevo grupo?" }, Poner(grid.Rows.TemplateAddRow.Cells["groname"], "tno", DialogResult.No));
+            Assert.Null(Rol("rolname", "tno"));
+            Assert.Equal(new[] { "Ingrese un nombre unico de grupo!" }, Poner(Fila(grid, "groname", "tdoble").Cells["groname"], DBNull.Value));
+        }
+
+        [Fact]
+        public void GruposUsuarios_SusBotonesAbrenUsuariosYGruposYRecargan()
+        {
+            var frm = new frmMantenimientoGruposUsuarios(Admin());
+            Action<Form> nuevoGrupo = f =>
+            {
+                Campo<UltraGrid>(f, "grdUsuarios").Rows.TemplateAddRow.Cells["groname"].Value = "tdesdeboton";
+                f.Close();
+            };
+            Clic(frm, "cmdAgregarGrupo_Click", nuevoGrupo, DialogResult.Yes, DialogResult.OK);
+            Assert.NotNull(Fila(Campo<UltraGrid>(frm, "grdGrupos"), "groname", "tdesdeboton"));
+
+            Action<Form> nuevoUsuario = f =>
+            {
+                var nueva = Campo<UltraGrid>(f, "grdUsuarios").Rows.TemplateAddRow;
+                nueva.Cells["password"].Value = "clave";
+                nueva.Cells["username"].Value = "tdesdeboton2";
+                f.Close();
+            };
+            Clic(frm, "cmdAgregarUsuarios_Click", nuevoUsuario, DialogResult.OK, DialogResult.Yes, DialogResult.OK);
+            Assert.Contains(Campo<UltraCombo>(frm, "cmbUsuarios").Rows, f => f.Cells["usename"].Value.ToString() == "tdesdeboton2");
         }
     }
 }
