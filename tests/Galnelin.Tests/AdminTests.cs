@@ -30,6 +30,28 @@ namespace Galnelin.Tests
 
         static object Rol(string campo, string rol) => Db.Scalar("select " + campo + " from pg_roles where rolname = '" + rol + "'");
 
+        static AdminTests()
+        {
+            Db.Scalar(@"insert into planilla.empleados (codigoempleado, primernombre, primerapellido, sucursal, inhabilitado) values
+                ('A10', 'Tito', 'Nivel', '1', false), ('A11', 'Baja', 'Nivel', '1', true)");
+        }
+
+        static object Permitidas(string rol) => Db.Scalar("select string_agg(nombreventana, ',' order by nombreventana) || '/' || count(*) from ventanas_usuarios_permisos where usuario = '" + rol + "' and permitir");
+
+        static int Visibles(UltraGrid grid)
+        {
+            Application.DoEvents();
+            return grid.Controls.OfType<DataGridView>().Single().Rows.Count;
+        }
+
+        static void Seleccionar(UltraGrid grid, UltraGridRow fila)
+        {
+            Application.DoEvents();
+            grid.Controls.OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().Single(r => r.Tag == fila).Selected = true;
+        }
+
+        static frmMantenimientoPermisosSistema Niveles() => new frmMantenimientoPermisosSistema(Admin(), "1");
+
         [Fact]
         public void Usuarios_AgregarModificarYBorrar_ElRolPuedeEntrarConSuClave()
         {
@@ -41,8 +63,8 @@ namespace Galnelin.Tests
             var mensajes = Poner(nueva.Cells["username"], "tusuario", DialogResult.Yes, DialogResult.OK);
             Assert.Equal(new[] { "Esta seguro de guardar este nuevo usuario?", "Usuario Ingresado Satisfactoriamente!" }, mensajes);
             Assert.Equal(true, Rol("rolcanlogin", "tusuario"));
-            PgSqlConnection sin = Admin();
-            Assert.Equal("clave1", new UsersLogin(ref sin).BuscarPasswordUserDB("tusuario"));
+            PgSqlConnection conexion = Admin();
+            Assert.Equal("clave1", new UsersLogin(ref conexion).BuscarPasswordUserDB("tusuario"));
             Db.Open("tusuario", "clave1").Close();
 
             mensajes = Poner(Fila(grid, "username", "tusuario").Cells["usersuper"], true, DialogResult.Yes, DialogResult.OK);
@@ -100,29 +122,26 @@ namespace Galnelin.Tests
         }
 
         [Fact]
-        public void GruposUsuarios_Rechazos()
+        public void GruposUsuarios_SusBotonesAbrenUsuariosYGruposYRecargan()
         {
-            Db.Scalar("create group trechazo; create user trech1 in group trechazo; create user trech2 in group trechazo; create group tvacio");
             var frm = new frmMantenimientoGruposUsuarios(Admin());
-            var grupos = Campo<UltraGrid>(frm, "grdGrupos");
-            var miembros = Campo<UltraGrid>(frm, "grdUsuarios");
-            Assert.Equal(new[] { "No hay un grupo seleccionado!" }, Poner(miembros.Rows.TemplateAddRow.Cells["usesysid"], 10));
-            grupos.ActiveRow = Fila(grupos, "groname", "tvacio");
-            Assert.Empty(miembros.Rows);
+            Action<Form> nuevoGrupo = f =>
+            {
+                Campo<UltraGrid>(f, "grdUsuarios").Rows.TemplateAddRow.Cells["groname"].Value = "tdesdeboton";
+                f.Close();
+            };
+            Clic(frm, "cmdAgregarGrupo_Click", nuevoGrupo, DialogResult.Yes, DialogResult.OK);
+            Assert.NotNull(Fila(Campo<UltraGrid>(frm, "grdGrupos"), "groname", "tdesdeboton"));
 
-            grupos.ActiveRow = Fila(grupos, "groname", "trechazo");
-            Assert.Equal(new[] { "trech1", "trech2" }, miembros.Rows.Select(f => f.Cells[0].Text).OrderBy(t => t).ToArray());
-            var id = Db.Scalar("select usesysid::int from pg_user where usename = 'trech1'");
-            Assert.Equal(new[] { "Este usuario ya pertenece al grupo trechazo!" }, Poner(miembros.Rows.TemplateAddRow.Cells["usesysid"], id));
-            Assert.Equal(new[] { "El 999999 no existe!" }, Poner(miembros.Rows.TemplateAddRow.Cells["usesysid"], 999999));
-        }
-
-        static object Permitidas(string rol) => Db.Scalar("select string_agg(nombreventana, ',' order by nombreventana) || '/' || count(*) from ventanas_usuarios_permisos where usuario = '" + rol + "' and permitir");
-
-        static int Visibles(UltraGrid grid)
-        {
-            Application.DoEvents();
-            return grid.Controls.OfType<DataGridView>().Single().Rows.Count;
+            Action<Form> nuevoUsuario = f =>
+            {
+                var nueva = Campo<UltraGrid>(f, "grdUsuarios").Rows.TemplateAddRow;
+                nueva.Cells["password"].Value = "clave";
+                nueva.Cells["username"].Value = "tdesdeboton2";
+                f.Close();
+            };
+            Clic(frm, "cmdAgregarUsuarios_Click", nuevoUsuario, DialogResult.OK, DialogResult.Yes, DialogResult.OK);
+            Assert.Contains(Campo<UltraCombo>(frm, "cmbUsuarios").Rows, f => f.Cells["usename"].Value.ToString() == "tdesdeboton2");
         }
 
         [Fact]
@@ -156,12 +175,6 @@ namespace Galnelin.Tests
             }
         }
 
-        static void Seleccionar(UltraGrid grid, UltraGridRow fila)
-        {
-            Application.DoEvents();
-            grid.Controls.OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().Single(r => r.Tag == fila).Selected = true;
-        }
-
         [Fact]
         public void Ventanas_AgregarModificarYBorrar()
         {
@@ -185,21 +198,6 @@ namespace Galnelin.Tests
                 Assert.Equal(new[] { "Esta seguro de borrar las filas seleccionados?" }, Clic(frm, "cmdEliminar_Click", DialogResult.Yes));
                 Assert.Equal(0L, Db.Scalar("select count(*) from ventanas_sistema where nombreventana = 'frmPrueba'"));
                 Assert.Null(Fila(grid, "nombreventana", "frmPrueba"));
-            }
-        }
-
-        [Fact]
-        public void Ventanas_SinAlias_Avisa()
-        {
-            using (var frm = new frmMantenimientoVentanas(Admin()))
-            {
-                frm.Show();
-                var grid = Campo<UltraGrid>(frm, "grdVentanas");
-                Clic(frm, "cmdAgregarNuevo_Click");
-                grid.ActiveRow.Cells["nombreventana"].Value = "frmSinAlias";
-                var mensajes = Modals.Run(() => grid.ActiveRow = grid.Rows[0]);
-                Assert.Equal(new[] { "No se puede continuar, Debe ingresar el Nombre de la Ventana y el Alias" }, mensajes);
-                Assert.Equal(0L, Db.Scalar("select count(*) from ventanas_sistema where nombreventana = 'frmSinAlias'"));
             }
         }
 
@@ -229,17 +227,6 @@ namespace Galnelin.Tests
         }
 
         [Fact]
-        public void Formas_Rechazos()
-        {
-            Db.Scalar("insert into permissions_windows values ('frmDoble', '10000000'), ('frmMal', '101')");
-            var frm = new frmMantenimientoFormas(Admin());
-            Campo<UltraTextEditor>(frm, "txtForm").Text = "frmDoble";
-            Assert.StartsWith("Error: ", Assert.Single(Clic(frm, "cmdAgregar_Click")));
-            var grid = Campo<UltraGrid>(frm, "grdWindows");
-            Assert.Equal(new[] { "Los permisos no estan bien escritos." }, Modals.Run(() => grid.ActiveRow = Fila(grid, "window", "frmMal")));
-        }
-
-        [Fact]
         public void Grupos_GrantDeTablas_ElGrupoTieneLosPrivilegios()
         {
             Db.Scalar("create group tgrant");
@@ -254,14 +241,6 @@ namespace Galnelin.Tests
             Assert.Equal(true, Db.Scalar("select has_table_privilege('tgrant', 'public.ventanas_sistema', 'SELECT, INSERT') and has_table_privilege('tgrant', 'public.autorizaciones_niveles', 'INSERT')"));
             Assert.Equal(false, Db.Scalar("select has_table_privilege('tgrant', 'public.ventanas_sistema', 'UPDATE') or has_table_privilege('tgrant', 'public.localidades', 'SELECT')"));
         }
-
-        static AdminTests()
-        {
-            Db.Scalar(@"insert into planilla.empleados (codigoempleado, primernombre, primerapellido, sucursal, inhabilitado) values
-                ('A10', 'Tito', 'Nivel', '1', false), ('A11', 'Baja', 'Nivel', '1', true)");
-        }
-
-        static frmMantenimientoPermisosSistema Niveles() => new frmMantenimientoPermisosSistema(Admin(), "1");
 
         [Fact]
         public void Niveles_AgregarYCambiarFechasDeUnNivel()
@@ -292,15 +271,6 @@ namespace Galnelin.Tests
             mensajes = Clic(frm, "cmdGuardar_Click", DialogResult.Yes, DialogResult.OK);
             Assert.Equal("Nivel de Autorizacion Actualizado Satisfactoriamente!!!!!", mensajes[1]);
             Assert.Equal("2024-03-01/2030-01-31", Db.Scalar("select fechainicioautorizacion || '/' || coalesce(fechacaducidadautorizacion::text, '') from autorizaciones_sistema where username = 'A10' and sucursal = '1' and nivelautorizacion = 2"));
-        }
-
-        [Fact]
-        public void Niveles_FaltanDatos_Avisa()
-        {
-            var frm = Niveles();
-            Clic(frm, "cmdLimpiar_Click");
-            Campo<UltraCombo>(frm, "cmbUsuario").Value = "A10";
-            Assert.Equal(new[] { "Faltan datos importantes q ingresar" }, Clic(frm, "cmdGuardar_Click"));
         }
 
         [Fact]
@@ -347,26 +317,56 @@ namespace Galnelin.Tests
         }
 
         [Fact]
-        public void GruposUsuarios_SusBotonesAbrenUsuariosYGruposYRecargan()
+        public void GruposUsuarios_Rechazos()
         {
+            Db.Scalar("create group trechazo; create user trech1 in group trechazo; create user trech2 in group trechazo; create group tvacio");
             var frm = new frmMantenimientoGruposUsuarios(Admin());
-            Action<Form> nuevoGrupo = f =>
-            {
-                Campo<UltraGrid>(f, "grdUsuarios").Rows.TemplateAddRow.Cells["groname"].Value = "tdesdeboton";
-                f.Close();
-            };
-            Clic(frm, "cmdAgregarGrupo_Click", nuevoGrupo, DialogResult.Yes, DialogResult.OK);
-            Assert.NotNull(Fila(Campo<UltraGrid>(frm, "grdGrupos"), "groname", "tdesdeboton"));
+            var grupos = Campo<UltraGrid>(frm, "grdGrupos");
+            var miembros = Campo<UltraGrid>(frm, "grdUsuarios");
+            Assert.Equal(new[] { "No hay un grupo seleccionado!" }, Poner(miembros.Rows.TemplateAddRow.Cells["usesysid"], 10));
+            grupos.ActiveRow = Fila(grupos, "groname", "tvacio");
+            Assert.Empty(miembros.Rows);
 
-            Action<Form> nuevoUsuario = f =>
+            grupos.ActiveRow = Fila(grupos, "groname", "trechazo");
+            Assert.Equal(new[] { "trech1", "trech2" }, miembros.Rows.Select(f => f.Cells[0].Text).OrderBy(t => t).ToArray());
+            var id = Db.Scalar("select usesysid::int from pg_user where usename = 'trech1'");
+            Assert.Equal(new[] { "Este usuario ya pertenece al grupo trechazo!" }, Poner(miembros.Rows.TemplateAddRow.Cells["usesysid"], id));
+            Assert.Equal(new[] { "El 999999 no existe!" }, Poner(miembros.Rows.TemplateAddRow.Cells["usesysid"], 999999));
+        }
+
+        [Fact]
+        public void Ventanas_SinAlias_Avisa()
+        {
+            using (var frm = new frmMantenimientoVentanas(Admin()))
             {
-                var nueva = Campo<UltraGrid>(f, "grdUsuarios").Rows.TemplateAddRow;
-                nueva.Cells["password"].Value = "clave";
-                nueva.Cells["username"].Value = "tdesdeboton2";
-                f.Close();
-            };
-            Clic(frm, "cmdAgregarUsuarios_Click", nuevoUsuario, DialogResult.OK, DialogResult.Yes, DialogResult.OK);
-            Assert.Contains(Campo<UltraCombo>(frm, "cmbUsuarios").Rows, f => f.Cells["usename"].Value.ToString() == "tdesdeboton2");
+                frm.Show();
+                var grid = Campo<UltraGrid>(frm, "grdVentanas");
+                Clic(frm, "cmdAgregarNuevo_Click");
+                grid.ActiveRow.Cells["nombreventana"].Value = "frmSinAlias";
+                var mensajes = Modals.Run(() => grid.ActiveRow = grid.Rows[0]);
+                Assert.Equal(new[] { "No se puede continuar, Debe ingresar el Nombre de la Ventana y el Alias" }, mensajes);
+                Assert.Equal(0L, Db.Scalar("select count(*) from ventanas_sistema where nombreventana = 'frmSinAlias'"));
+            }
+        }
+
+        [Fact]
+        public void Formas_Rechazos()
+        {
+            Db.Scalar("insert into permissions_windows values ('frmDoble', '10000000'), ('frmMal', '101')");
+            var frm = new frmMantenimientoFormas(Admin());
+            Campo<UltraTextEditor>(frm, "txtForm").Text = "frmDoble";
+            Assert.StartsWith("Error: ", Assert.Single(Clic(frm, "cmdAgregar_Click")));
+            var grid = Campo<UltraGrid>(frm, "grdWindows");
+            Assert.Equal(new[] { "Los permisos no estan bien escritos." }, Modals.Run(() => grid.ActiveRow = Fila(grid, "window", "frmMal")));
+        }
+
+        [Fact]
+        public void Niveles_FaltanDatos_Avisa()
+        {
+            var frm = Niveles();
+            Clic(frm, "cmdLimpiar_Click");
+            Campo<UltraCombo>(frm, "cmbUsuario").Value = "A10";
+            Assert.Equal(new[] { "Faltan datos importantes q ingresar" }, Clic(frm, "cmdGuardar_Click"));
         }
     }
 }
