@@ -6,10 +6,8 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes {
   using System.Data;
 
   using Infragistics.Win.UltraWinGrid;
-  using TiposDatos;
   using global::Core.BarcodeReader;
   using Core.Bodega.Base;
-  using Galnelin.Core.Base;
   using Devart.Data.PostgreSql;
 
   /// <summary>
