@@ -93,7 +93,7 @@ namespace LorreLix
 			}
 			catch (Exception ex)
 			{
-				Core.Clases.CajaDialogo.CajaDialogo.Error("No se pudo cargar la lista de Sucursales!", ex);
+				global::Core.Clases.CajaDialogo.CajaDialogo.Error("No se pudo cargar la lista de Sucursales!", ex);
 			}
 			return;
 		}

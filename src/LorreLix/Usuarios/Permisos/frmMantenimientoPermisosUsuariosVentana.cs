@@ -32,10 +32,10 @@ namespace LorreLix.Usuarios.Permisos
         private void frmMantenimientoPermisosUsuariosVentana_Load(object sender, EventArgs e)
         {
             //Definir parámetros de mensaje de ayuda
-            Tips.ToolTipTitle = Core.Clases.ConfiguracionSistema.ConfiguracionGenesis.Application_Name;
-            panelAbajo.BackColor = Core.Clases.ConfiguracionSistema.ConfiguracionGenesis.ColorDePanel;
-            splitter1.BackColor = Core.Clases.ConfiguracionSistema.ConfiguracionGenesis.ColorDePanel;
-            panelArriba.BackColor = Core.Clases.ConfiguracionSistema.ConfiguracionGenesis.ColorDePanel;
+            Tips.ToolTipTitle = global::Core.Clases.ConfiguracionSistema.ConfiguracionGenesis.Application_Name;
+            panelAbajo.BackColor = global::Core.Clases.ConfiguracionSistema.ConfiguracionGenesis.ColorDePanel;
+            splitter1.BackColor = global::Core.Clases.ConfiguracionSistema.ConfiguracionGenesis.ColorDePanel;
+            panelArriba.BackColor = global::Core.Clases.ConfiguracionSistema.ConfiguracionGenesis.ColorDePanel;
 
            
 
@@ -171,7 +171,7 @@ namespace LorreLix.Usuarios.Permisos
         {
             // This needs an active row in the roles grid, because its name is read here and again
             // for the delete and insert.
-            if (Core.Clases.CajaDialogo.CajaDialogo.Question ("Desea Guardar los cambios realizados a los permisos de " + grdUsuariosGrupos.ActiveRow.Cells["usuario"].Value + "?") == System.Windows.Forms.DialogResult.Yes)
+            if (global::Core.Clases.CajaDialogo.CajaDialogo.Question ("Desea Guardar los cambios realizados a los permisos de " + grdUsuariosGrupos.ActiveRow.Cells["usuario"].Value + "?") == System.Windows.Forms.DialogResult.Yes)
             {
                 // Saving is not partial: if the delete or any insert throws, Rollback undoes all
                 // of them and the earlier permissions stay.
@@ -187,14 +187,14 @@ namespace LorreLix.Usuarios.Permisos
                     PostearPermisosDeUsuario(grdUsuariosGrupos.ActiveRow.Cells["usuario"].Value.ToString());
                     myTrans.Commit();
 
-                    Core.Clases.CajaDialogo.CajaDialogo.Information("Permisos guardados satisfactoriamente!");
+                    global::Core.Clases.CajaDialogo.CajaDialogo.Information("Permisos guardados satisfactoriamente!");
 
                 }
                 catch (Exception ex)
                 {
                   
                     myTrans.Rollback();
-                    Core.Clases.CajaDialogo.CajaDialogo.Warning("Error: No se pudo guardar los cambios " + ex.Message);
+                    global::Core.Clases.CajaDialogo.CajaDialogo.Warning("Error: No se pudo guardar los cambios " + ex.Message);
 
                 }
 
