@@ -343,7 +343,7 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes
         /// <param name="opcion"></param>
         public void EjecutarSonidos(int opcion)
         {
-            string archivo = System.Windows.Forms.Application.StartupPath + @"\";
+            string archivo = System.Windows.Forms.Application.StartupPath + Path.DirectorySeparatorChar;
 
             SoundPlayer sound = new SoundPlayer();
             MemoryStream ms = new MemoryStream();
