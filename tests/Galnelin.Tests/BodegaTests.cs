@@ -152,6 +152,7 @@ namespace Galnelin.Tests
 
                 // the quick filter leaves the requester's requests on screen; a check box hides its panel
                 monitor.Show();
+                Campo<UltraTextEditor>(prestamos, "txtFiltroSolicitante").Text = "pedro";
                 Campo<UltraTextEditor>(prestamos, "txtFiltroSolicitante").Text = "marta";
                 Application.DoEvents();
                 var vista = grid.Controls.OfType<DataGridView>().Single();

@@ -154,6 +154,7 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes {
       if (txtFiltroSolicitante.Value == DBNull.Value || txtFiltroSolicitante.Value == null) {
         grdDetalle.DisplayLayout.Bands[0].ColumnFilters.ClearAllFilters();
       } else {
+        grdDetalle.DisplayLayout.Bands[0].ColumnFilters.ClearAllFilters();
         // The typed text is trimmed and wrapped in wildcards, so "ana" matches any name containing
         // "ana".
         grdDetalle.DisplayLayout.Bands[0].ColumnFilters["nombreempleado"]
