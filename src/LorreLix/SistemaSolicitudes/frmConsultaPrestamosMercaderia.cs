@@ -117,47 +117,47 @@ namespace LorreLix.SistemaSolicitudes
             // 
             this.lblDesde.Location = new System.Drawing.Point(200, 10);
             this.lblDesde.Name = "lblDesde";
-            this.lblDesde.Size = new System.Drawing.Size(42, 17);
+            this.lblDesde.Size = new System.Drawing.Size(50, 17);
             this.lblDesde.Text = "Desde:";
             // 
             // dtDesde
             // 
-            this.dtDesde.Location = new System.Drawing.Point(244, 7);
+            this.dtDesde.Location = new System.Drawing.Point(252, 7);
             this.dtDesde.Name = "dtDesde";
             this.dtDesde.Size = new System.Drawing.Size(110, 21);
             this.dtDesde.TabIndex = 1;
             // 
             // lblHasta
             // 
-            this.lblHasta.Location = new System.Drawing.Point(364, 10);
+            this.lblHasta.Location = new System.Drawing.Point(372, 10);
             this.lblHasta.Name = "lblHasta";
-            this.lblHasta.Size = new System.Drawing.Size(40, 17);
+            this.lblHasta.Size = new System.Drawing.Size(46, 17);
             this.lblHasta.Text = "Hasta:";
             // 
             // dtHasta
             // 
-            this.dtHasta.Location = new System.Drawing.Point(406, 7);
+            this.dtHasta.Location = new System.Drawing.Point(420, 7);
             this.dtHasta.Name = "dtHasta";
             this.dtHasta.Size = new System.Drawing.Size(110, 21);
             this.dtHasta.TabIndex = 2;
             // 
             // lblCodigoProducto
             // 
-            this.lblCodigoProducto.Location = new System.Drawing.Point(526, 10);
+            this.lblCodigoProducto.Location = new System.Drawing.Point(540, 10);
             this.lblCodigoProducto.Name = "lblCodigoProducto";
-            this.lblCodigoProducto.Size = new System.Drawing.Size(96, 17);
+            this.lblCodigoProducto.Size = new System.Drawing.Size(110, 17);
             this.lblCodigoProducto.Text = "Código Producto:";
             // 
             // txtCodigoProducto
             // 
-            this.txtCodigoProducto.Location = new System.Drawing.Point(624, 7);
+            this.txtCodigoProducto.Location = new System.Drawing.Point(652, 7);
             this.txtCodigoProducto.Name = "txtCodigoProducto";
             this.txtCodigoProducto.Size = new System.Drawing.Size(150, 21);
             this.txtCodigoProducto.TabIndex = 3;
             // 
             // cmdBuscar
             // 
-            this.cmdBuscar.Location = new System.Drawing.Point(784, 5);
+            this.cmdBuscar.Location = new System.Drawing.Point(812, 5);
             this.cmdBuscar.Name = "cmdBuscar";
             this.cmdBuscar.Size = new System.Drawing.Size(100, 26);
             this.cmdBuscar.TabIndex = 4;
