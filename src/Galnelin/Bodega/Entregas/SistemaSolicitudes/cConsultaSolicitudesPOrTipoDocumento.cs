@@ -6,10 +6,8 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes {
   using System.Data;
 
   using Infragistics.Win.UltraWinGrid;
-  using TiposDatos;
   using global::Core.BarcodeReader;
   using Core.Bodega.Base;
-  using Galnelin.Core.Base;
   using Devart.Data.PostgreSql;
 
   /// <summary>
@@ -156,6 +154,7 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes {
       if (txtFiltroSolicitante.Value == DBNull.Value || txtFiltroSolicitante.Value == null) {
         grdDetalle.DisplayLayout.Bands[0].ColumnFilters.ClearAllFilters();
       } else {
+        grdDetalle.DisplayLayout.Bands[0].ColumnFilters.ClearAllFilters();
         // The typed text is trimmed and wrapped in wildcards, so "ana" matches any name containing
         // "ana".
         grdDetalle.DisplayLayout.Bands[0].ColumnFilters["nombreempleado"]
