@@ -321,7 +321,12 @@ namespace Infragistics.Win.UltraWinGrid
         internal object Leer(UltraGridColumn c)
         {
             var d = Fila.Table.Columns[c.Key];
-            if (d != null) return Fila.RowState == DataRowState.Deleted || Fila.RowState == DataRowState.Detached ? DBNull.Value : Fila[d];
+            if (d != null)
+            {
+                if (Fila.RowState == DataRowState.Deleted) return DBNull.Value;
+                try { return Fila[d]; }
+                catch (RowNotInTableException) { return DBNull.Value; }
+            }
             object v = null;
             libres?.TryGetValue(c.Key, out v);
             return v;
