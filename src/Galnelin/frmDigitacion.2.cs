@@ -429,7 +429,7 @@ namespace Galnelin
                                                                                       :usuario_logueado,
                                                                                       :codigoempleado_logueado)";
                 PgSqlCommand CmdRegistrarCliente;                
-                CmdRegistrarCliente = new PgSqlCommand(strSQL, pscConnection);
+                CmdRegistrarCliente = new PgSqlCommand(strSQL, pscConnection_principal);
                 CmdRegistrarCliente.Parameters.Add("mac_address", Devart.Data.PostgreSql.PgSqlType.MacAddr).Value = obtener_mac_address_aplicacion();
                 CmdRegistrarCliente.Parameters.Add("nombre_equipo", Devart.Data.PostgreSql.PgSqlType.VarChar).Value = System.Environment.MachineName;				
                 // The type value 1 is sent as is on every call.

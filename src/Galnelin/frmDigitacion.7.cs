@@ -199,7 +199,7 @@ namespace Galnelin
         private void CargarSonido()
         {
             // Play runs asynchronously, so DoWork returns right after starting the sound.
-            System.Media.SoundPlayer simpleSound = new System.Media.SoundPlayer(Core.Properties.Resources.sonido_notificacion);
+            System.Media.SoundPlayer simpleSound = new System.Media.SoundPlayer(LorreLix.Properties.Resources.Dingdong);
             simpleSound.Play();
         }
 

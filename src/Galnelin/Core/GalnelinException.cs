@@ -1,0 +1,9 @@
+using System;
+
+namespace Galnelin.Core
+{
+    public class GalnelinException : Exception
+    {
+        public GalnelinException(string mensaje) : base(mensaje) { }
+    }
+}
