@@ -465,10 +465,9 @@ namespace Galnelin
             object xParam=null;
             xParam = e.Item.Key;
 
-            // The permission helper here is built on pscConnection, while the forms opened below
-            // receive pscConnection_principal. The checks in this method pass sUser, where
-            // ExplorerTaller_ItemClick passes the connection UserId.
-            Galnelin.Core.Usuarios.PermisosVentana  Permisos=new Galnelin.Core.Usuarios.PermisosVentana(pscConnection, UserLoginStatus);
+            // The checks in this method pass sUser, where ExplorerTaller_ItemClick passes the
+            // connection UserId.
+            Galnelin.Core.Usuarios.PermisosVentana  Permisos=new Galnelin.Core.Usuarios.PermisosVentana(pscConnection_principal, UserLoginStatus);
 
             if ( e.Item.Key == "CancelarRequisicion" )
             {
