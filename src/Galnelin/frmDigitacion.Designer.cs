@@ -675,6 +675,7 @@ namespace Galnelin
             this.dockableWindow2.SuspendLayout();
             this.dockableWindow3.SuspendLayout();
             this.dockableWindow5.SuspendLayout();
+            this.sbStatus.SuspendLayout();
             this.SuspendLayout();
             // 
             // utManager
@@ -2106,25 +2107,26 @@ namespace Galnelin
             // sbStatus
             // 
             ultraStatusPanel1.Key = "sucursal";
-            ultraStatusPanel1.Width = 380;
+            ultraStatusPanel1.Width = 360;
             ultraStatusPanel2.Key = "usuario";
-            ultraStatusPanel2.Width = 110;
+            ultraStatusPanel2.Width = 90;
             ultraStatusPanel3.Key = "basedatos";
             ultraStatusPanel3.Width = 90;
             ultraStatusPanel4.Key = "UsuarioLoginNew";
-            ultraStatusPanel4.Width = 110;
-            ultraStatusPanel5.Key = "texto";
-            ultraStatusPanel5.Width = 0;
-            ultraStatusPanel6.Key = "sistema";
-            ultraStatusPanel6.Text = "Sistema Galnelin Digitación";
-            ultraStatusPanel6.Width = 170;
-            ultraStatusPanel7.Key = "conexion";
-            ultraStatusPanel7.Text = "Conexión:";
-            ultraStatusPanel7.Width = 70;
+            ultraStatusPanel4.Width = 90;
+            ultraStatusPanel5.Key = "avisos";
+            ultraStatusPanel5.Width = 280;
+            ultraStatusPanel6.Key = "conexion";
+            ultraStatusPanel6.Width = 120;
+            ultraStatusPanel7.Key = "texto";
+            ultraStatusPanel7.Width = 0;
             ultraStatusPanel8.Key = "reconectar";
             ultraStatusPanel8.Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Button;
             ultraStatusPanel8.Text = "Restablecer";
             ultraStatusPanel8.Width = 90;
+            this.sbStatus.Controls.Add(this.ctlEstadosFusibles1);
+            this.sbStatus.Controls.Add(this.ctlEstadosFusibles2);
+            this.sbStatus.Controls.Add(this.cmbEstadoConexion);
             this.sbStatus.Name = "sbStatus";
             this.sbStatus.Panels.AddRange(new Infragistics.Win.UltraWinStatusBar.UltraStatusPanel[] {
             ultraStatusPanel1,
@@ -2139,7 +2141,6 @@ namespace Galnelin
             // 
             // cmbEstadoConexion
             // 
-            this.cmbEstadoConexion.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbEstadoConexion.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
             valueListItem1.DataValue = true;
             valueListItem1.DisplayText = "En línea";
@@ -2148,9 +2149,9 @@ namespace Galnelin
             this.cmbEstadoConexion.Items.AddRange(new Infragistics.Win.ValueListItem[] {
             valueListItem1,
             valueListItem2});
-            this.cmbEstadoConexion.Location = new System.Drawing.Point(665, 135);
+            this.cmbEstadoConexion.Location = new System.Drawing.Point(923, 1);
             this.cmbEstadoConexion.Name = "cmbEstadoConexion";
-            this.cmbEstadoConexion.Size = new System.Drawing.Size(130, 21);
+            this.cmbEstadoConexion.Size = new System.Drawing.Size(116, 21);
             this.cmbEstadoConexion.TabIndex = 0;
             this.cmbEstadoConexion.ValueChanged += new System.EventHandler(this.cmbEstadoConexion_ValueChanged);
             // 
@@ -2160,18 +2161,16 @@ namespace Galnelin
             // 
             // ctlEstadosFusibles1
             // 
-            this.ctlEstadosFusibles1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.ctlEstadosFusibles1.Location = new System.Drawing.Point(665, 160);
+            this.ctlEstadosFusibles1.Location = new System.Drawing.Point(641, 2);
             this.ctlEstadosFusibles1.Name = "ctlEstadosFusibles1";
-            this.ctlEstadosFusibles1.Size = new System.Drawing.Size(130, 50);
+            this.ctlEstadosFusibles1.Size = new System.Drawing.Size(135, 19);
             this.ctlEstadosFusibles1.Visible = false;
             // 
             // ctlEstadosFusibles2
             // 
-            this.ctlEstadosFusibles2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.ctlEstadosFusibles2.Location = new System.Drawing.Point(665, 215);
+            this.ctlEstadosFusibles2.Location = new System.Drawing.Point(781, 2);
             this.ctlEstadosFusibles2.Name = "ctlEstadosFusibles2";
-            this.ctlEstadosFusibles2.Size = new System.Drawing.Size(130, 50);
+            this.ctlEstadosFusibles2.Size = new System.Drawing.Size(135, 19);
             this.ctlEstadosFusibles2.Visible = false;
             this.ctlEstadosFusibles2.Click += new System.EventHandler(this.ctlEstadosFusibles2_Click);
             this.ctlEstadosFusibles2.Load += new System.EventHandler(this.ctlEstadosFusibles2_Load);
@@ -2312,10 +2311,7 @@ namespace Galnelin
             // 
             // frmDigitacion
             // 
-            this.ClientSize = new System.Drawing.Size(1000, 700);
-            this.Controls.Add(this.cmbEstadoConexion);
-            this.Controls.Add(this.ctlEstadosFusibles1);
-            this.Controls.Add(this.ctlEstadosFusibles2);
+            this.ClientSize = new System.Drawing.Size(1200, 760);
             this.Controls.Add(this.pictureBox1);
             this.Controls.Add(this.pictureBox2);
             this.Controls.Add(this.pictureBox3);
@@ -2374,6 +2370,7 @@ namespace Galnelin
             this.dockableWindow2.ResumeLayout(false);
             this.dockableWindow3.ResumeLayout(false);
             this.dockableWindow5.ResumeLayout(false);
+            this.sbStatus.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
 

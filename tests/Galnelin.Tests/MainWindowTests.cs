@@ -311,9 +311,9 @@ namespace Galnelin.Tests
                 var listo = Campo<Control>(main, "ctlEstadosFusibles1");
                 var depositos = Campo<Control>(main, "ctlEstadosFusibles2");
                 Assert.True(listo.Visible);
-                Assert.Equal(new[] { "2", "Listo para Facturar" }, listo.Controls.Cast<Control>().Select(c => c.Text));
+                Assert.Equal(new[] { "Listo para Facturar", "2" }, listo.Controls.Cast<Control>().Select(c => c.Text));
                 Assert.True(depositos.Visible);
-                Assert.Equal(new[] { "1", "Validar depositos" }, depositos.Controls.Cast<Control>().Select(c => c.Text));
+                Assert.Equal(new[] { "Validar depositos", "1" }, depositos.Controls.Cast<Control>().Select(c => c.Text));
             }
             finally { Cerrar(main); }
         }

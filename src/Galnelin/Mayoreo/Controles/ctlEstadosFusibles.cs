@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace Galnelin.Mayoreo.Controles
 {
-    // A counter on the main window: its name over its value; a click anywhere on it is the control's Click.
+    // A counter of the main window's status bar: its name and, beside it, its value; a click anywhere on it is the control's Click.
     public class ctlEstadosFusibles : UserControl
     {
         private Label lblNombre = new Label();
@@ -11,15 +11,15 @@ namespace Galnelin.Mayoreo.Controles
 
         public ctlEstadosFusibles()
         {
-            lblNombre.Dock = DockStyle.Top;
-            lblNombre.Height = 18;
-            lblNombre.TextAlign = ContentAlignment.MiddleCenter;
-            lblValor.Dock = DockStyle.Fill;
-            lblValor.TextAlign = ContentAlignment.MiddleCenter;
-            lblValor.Font = new Font(Font.FontFamily, 16F, FontStyle.Bold);
+            lblNombre.Dock = DockStyle.Fill;
+            lblNombre.TextAlign = ContentAlignment.MiddleLeft;
+            lblValor.Dock = DockStyle.Right;
+            lblValor.Width = 40;
+            lblValor.TextAlign = ContentAlignment.MiddleRight;
+            lblValor.Font = new Font(Font, FontStyle.Bold);
             lblValor.ForeColor = Color.DarkRed;
-            Controls.Add(lblValor);
             Controls.Add(lblNombre);
+            Controls.Add(lblValor);
             lblNombre.Click += (s, e) => OnClick(e);
             lblValor.Click += (s, e) => OnClick(e);
             Cursor = Cursors.Hand;
