@@ -7,8 +7,8 @@ GRANT USAGE ON SCHEMA taller, mayoreo TO galnelin_usuarios;
 
 -- Workstations the program runs on (frmDigitacion.RegistrarClienteEnSistema).
 CREATE TABLE sistemas.clientes_sistema (
-    mac_address macaddr PRIMARY KEY,
-    nombre_equipo varchar(100) NOT NULL,
+    nombre_equipo varchar(100) PRIMARY KEY,
+    mac_address macaddr,
     tipo_equipo integer NOT NULL,
     fecha_ultima_actualizacion timestamp NOT NULL,
     sucursal varchar(10) NOT NULL,
@@ -18,13 +18,14 @@ CREATE TABLE sistemas.clientes_sistema (
     codigoempleado_logueado varchar(20) NOT NULL,
     fecha_ultimo_login timestamp NOT NULL DEFAULT now()
 );
-CREATE FUNCTION sistemas.sp_inserta_actualiza_cliente(p_mac_address macaddr, p_nombre_equipo varchar, p_tipo_equipo integer,
+-- The MAC address comes as text, empty when no network adapter is up.
+CREATE FUNCTION sistemas.sp_inserta_actualiza_cliente(p_mac_address varchar, p_nombre_equipo varchar, p_tipo_equipo integer,
     p_fecha_ultima_actualizacion timestamp, p_sucursal varchar, p_version varchar, p_direccionip varchar,
     p_usuario_logueado varchar, p_codigoempleado_logueado varchar)
 RETURNS void LANGUAGE sql AS $$
-    insert into sistemas.clientes_sistema values (p_mac_address, p_nombre_equipo, p_tipo_equipo, p_fecha_ultima_actualizacion,
+    insert into sistemas.clientes_sistema values (p_nombre_equipo, nullif(p_mac_address, '')::macaddr, p_tipo_equipo, p_fecha_ultima_actualizacion,
         p_sucursal, p_version, p_direccionip, p_usuario_logueado, p_codigoempleado_logueado, now())
-    on conflict (mac_address) do update set nombre_equipo = excluded.nombre_equipo, tipo_equipo = excluded.tipo_equipo,
+    on conflict (nombre_equipo) do update set mac_address = excluded.mac_address, tipo_equipo = excluded.tipo_equipo,
         fecha_ultima_actualizacion = excluded.fecha_ultima_actualizacion, sucursal = excluded.sucursal, version = excluded.version,
         direccionip = excluded.direccionip, usuario_logueado = excluded.usuario_logueado,
         codigoempleado_logueado = excluded.codigoempleado_logueado, fecha_ultimo_login = now()
