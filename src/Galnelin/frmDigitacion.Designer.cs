@@ -2163,14 +2163,14 @@ namespace Galnelin
             // 
             this.ctlEstadosFusibles1.Location = new System.Drawing.Point(641, 2);
             this.ctlEstadosFusibles1.Name = "ctlEstadosFusibles1";
-            this.ctlEstadosFusibles1.Size = new System.Drawing.Size(135, 19);
+            this.ctlEstadosFusibles1.Size = new System.Drawing.Size(138, 19);
             this.ctlEstadosFusibles1.Visible = false;
             // 
             // ctlEstadosFusibles2
             // 
             this.ctlEstadosFusibles2.Location = new System.Drawing.Point(781, 2);
             this.ctlEstadosFusibles2.Name = "ctlEstadosFusibles2";
-            this.ctlEstadosFusibles2.Size = new System.Drawing.Size(135, 19);
+            this.ctlEstadosFusibles2.Size = new System.Drawing.Size(138, 19);
             this.ctlEstadosFusibles2.Visible = false;
             this.ctlEstadosFusibles2.Click += new System.EventHandler(this.ctlEstadosFusibles2_Click);
             this.ctlEstadosFusibles2.Load += new System.EventHandler(this.ctlEstadosFusibles2_Load);

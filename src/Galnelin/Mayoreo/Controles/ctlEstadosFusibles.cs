@@ -14,7 +14,7 @@ namespace Galnelin.Mayoreo.Controles
             lblNombre.Dock = DockStyle.Fill;
             lblNombre.TextAlign = ContentAlignment.MiddleLeft;
             lblValor.Dock = DockStyle.Right;
-            lblValor.Width = 40;
+            lblValor.Width = 24;
             lblValor.TextAlign = ContentAlignment.MiddleRight;
             lblValor.Font = new Font(Font, FontStyle.Bold);
             lblValor.ForeColor = Color.DarkRed;
