@@ -288,6 +288,9 @@ namespace Galnelin.Tests
                 Assert.StartsWith("Este cono esta reservado para una Cita.", Assert.Single(ClicItem(main, "ExplorerTaller", conos[1])));
                 ClicItem(main, "ExplorerTaller", conos[0]);
                 Assert.Contains(main.MdiChildren, f => f is Galnelin.WorkShop.frmOrden_Trabajo);
+                Form liberar = null;
+                ClicItem(main, "ExplorerTaller", conos[2], (Action<Form>)(f => { liberar = f; f.Close(); }));
+                Assert.Equal("15", Assert.IsType<Galnelin.WorkShop.frmliberarcono>(liberar).cbx_cono.Text);
 
                 Db.Scalar("insert into taller.conos_manuales values ('1', '16')");
                 Clic(main, "actualizar_barra");
