@@ -153,25 +153,27 @@ namespace Galnelin.Tests
                 frm.Show();
                 var roles = Campo<UltraGrid>(frm, "grdUsuariosGrupos");
                 var ventanas = Campo<UltraGrid>(frm, "grdVentanas");
+                int todas = Convert.ToInt32(Db.Scalar("select count(*) from ventanas_sistema"));
                 roles.ActiveRow = Fila(roles, "usuario", "tpermisos");
-                Assert.Equal(5, ventanas.Rows.Count(f => (bool)f.Cells["permitir"].Value == false));
+                Assert.Equal(todas, ventanas.Rows.Count(f => (bool)f.Cells["permitir"].Value == false));
                 Fila(ventanas, "nombreventana", "frmGroups").Cells["permitir"].Value = true;
                 var mensajes = Clic(frm, "cmdGuardar_Click", DialogResult.Yes, DialogResult.OK);
                 Assert.Equal(new[] { "Desea Guardar los cambios realizados a los permisos de tpermisos?", "Permisos guardados satisfactoriamente!" }, mensajes);
                 Assert.Equal("frmGroups/1", Permitidas("tpermisos"));
-                Assert.Equal(5L, Db.Scalar("select count(*) from ventanas_usuarios_permisos where usuario = 'tpermisos'"));
+                Assert.Equal((long)todas, Db.Scalar("select count(*) from ventanas_usuarios_permisos where usuario = 'tpermisos'"));
 
                 Campo<UltraTextEditor>(frm, "txtFiltro").Value = "grupos";
                 Assert.Equal(1, Visibles(ventanas));
                 Campo<UltraCheckEditor>(frm, "chkSeleccionarTodos").Checked = true;
                 Clic(frm, "cmdGuardar_Click", DialogResult.Yes, DialogResult.OK);
-                Assert.Equal(5L, Db.Scalar("select count(*) from ventanas_usuarios_permisos where usuario = 'tpermisos' and permitir"));
+                Assert.Equal((long)todas, Db.Scalar("select count(*) from ventanas_usuarios_permisos where usuario = 'tpermisos' and permitir"));
 
                 Form catalogo = null;
                 Clic(frm, "cmdAgregarUsuarios_Click", (Action<Form>)(f => { catalogo = f; f.Close(); }));
                 Assert.IsType<frmMantenimientoVentanas>(catalogo);
                 roles.ActiveRow = Fila(roles, "usuario", "jperez");
-                Assert.Equal(5, ventanas.Rows.Count(f => (bool)f.Cells["permitir"].Value == false));
+                Assert.Equal(todas - Convert.ToInt32(Db.Scalar("select count(*) from ventanas_usuarios_permisos where usuario = 'jperez' and permitir")),
+                    ventanas.Rows.Count(f => (bool)f.Cells["permitir"].Value == false));
             }
         }
 
