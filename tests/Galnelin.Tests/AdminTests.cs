@@ -15,6 +15,7 @@ using static Galnelin.Tests.Pantalla;
 namespace Galnelin.Tests
 {
     // The administration screens, constructed as the main window constructs them, acting as the administrator role.
+    [Collection("Pantallas")]
     public class AdminTests
     {
         static PgSqlConnection Admin() => Db.Open("galnelin_admin", "galnelin_admin");

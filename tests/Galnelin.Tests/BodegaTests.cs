@@ -23,6 +23,7 @@ namespace Galnelin.Tests
     // The warehouse's local orders in branch B1: Ana (B01) takes goods on loan, Luis (B02) hands them out with the
     // authorization, Rosa (B03) works there without it, Pedro (B04) has a request already returned (9002) and one
     // still out (9003), Marta (B05) has a request the refusals scan against (9004).
+    [Collection("Pantallas")]
     public class BodegaTests
     {
         static readonly string Fotos = Path.Combine(Path.GetTempPath(), "galnelin_fotos_bodega") + Path.DirectorySeparatorChar;

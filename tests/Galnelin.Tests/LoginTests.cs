@@ -11,6 +11,7 @@ using static Galnelin.Tests.Pantalla;
 
 namespace Galnelin.Tests
 {
+    [Collection("Pantallas")]
     public class LoginTests
     {
         static LoginTests()

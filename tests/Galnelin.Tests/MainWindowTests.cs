@@ -14,6 +14,7 @@ using static Galnelin.Tests.Pantalla;
 
 namespace Galnelin.Tests
 {
+    [Collection("Pantallas")]
     public class MainWindowTests
     {
         static MainWindowTests()

@@ -46,6 +46,20 @@ namespace Galnelin.Tests
         }
     }
 
+    // Every test class runs in this one collection; when they are done, the windows still open are disposed here,
+    // so that Mono does not finalize them (and hang) while the test domain unloads.
+    [Xunit.CollectionDefinition("Pantallas")]
+    public class Pantallas : Xunit.ICollectionFixture<VentanasAbiertas> { }
+
+    public sealed class VentanasAbiertas : IDisposable
+    {
+        public void Dispose()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                f.Dispose();
+        }
+    }
+
     // Answers the modal windows that open while an action runs: a DialogResult closes the next one with that result,
     // an Action<Form> handles it
     // (after the window's own loop has started). Returns the texts of the message boxes shown.
