@@ -56,7 +56,10 @@ namespace Galnelin.Tests
         public void Dispose()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                foreach (Form propia in f.OwnedForms) propia.Dispose();
                 f.Dispose();
+            }
         }
     }
 
