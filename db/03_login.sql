@@ -73,7 +73,8 @@ GRANT EXECUTE ON FUNCTION planilla.ft_carga_user_ingreso_horas() TO galnelin_log
 -- Data to start with: the branch's connection parameters and one employee who can log in
 -- (alias jperez, password 1234) working as the role jperez.
 INSERT INTO public.parametros_connection_string VALUES ('1', true, 0, 0, 0, 0, 100, 5);
-CREATE ROLE jperez LOGIN PASSWORD 'jperez_db' IN ROLE galnelin_usuarios;
+-- He administers the system too: the user, group and grant screens he opens create roles and grant as him.
+CREATE ROLE jperez LOGIN SUPERUSER PASSWORD 'jperez_db' IN ROLE galnelin_usuarios;
 INSERT INTO sistemas.usuarios_bd VALUES ('jperez', 'dZI0JYGGsIKvTYjBodwo6Q==');
 INSERT INTO planilla.empleados (codigoempleado, codigopublico, alias, primernombre, primerapellido, sucursal, password,
     fechavencimientopassword, primerlogin, userdb, codigovendedor)
