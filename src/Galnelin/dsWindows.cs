@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Globalization;
+using LorreLix.SistemaSolicitudes;
 
 namespace Galnelin
 {
@@ -14,12 +15,12 @@ namespace Galnelin
         {
             DataSetName = "dsWindows";
             Locale = new CultureInfo("es-HN");
-            Tabla("Table", "window", typeof(string), "permission", typeof(string));
-            usuarios = Tabla("usuarios", "username", typeof(string), "nombre", typeof(string));
-            autorizaciones = Tabla("autorizaciones", "username", typeof(string), "sucursal", typeof(string), "nivelautorizacion", typeof(int),
+            Tablas.Agregar(this, new DataTable("Table"), "window", typeof(string), "permission", typeof(string));
+            usuarios = Tablas.Agregar(this, new DataTable("usuarios"), "username", typeof(string), "nombre", typeof(string));
+            autorizaciones = Tablas.Agregar(this, new DataTable("autorizaciones"), "username", typeof(string), "sucursal", typeof(string), "nivelautorizacion", typeof(int),
                 "fechainicioautorizacion", typeof(DateTime), "fechacaducidadautorizacion", typeof(DateTime));
-            autorizacionsistema = Tabla("autorizacionsistema", "nivelautorizacion", typeof(int), "descripcion", typeof(string));
-            localidades = Tabla("localidades", "sucursal", typeof(string), "descripcion", typeof(string), "nombrecorto", typeof(string));
+            autorizacionsistema = Tablas.Agregar(this, new DataTable("autorizacionsistema"), "nivelautorizacion", typeof(int), "descripcion", typeof(string));
+            localidades = Tablas.Agregar(this, new DataTable("localidades"), "sucursal", typeof(string), "descripcion", typeof(string), "nombrecorto", typeof(string));
             Relations.Add(new DataRelation("usuariosautorizaciones", usuarios.Columns["username"], autorizaciones.Columns["username"], false));
         }
 
@@ -27,13 +28,5 @@ namespace Galnelin
         public DataTable autorizaciones { get; private set; }
         public DataTable autorizacionsistema { get; private set; }
         public DataTable localidades { get; private set; }
-
-        private DataTable Tabla(string sNombre, params object[] columnas)
-        {
-            DataTable dt = Tables.Add(sNombre);
-            for (int i = 0; i < columnas.Length; i += 2)
-                dt.Columns.Add((string)columnas[i], (Type)columnas[i + 1]);
-            return dt;
-        }
     }
 }

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Devart.Data.PostgreSql;
-using Galnelin.Core.Users_Login;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Xunit;
@@ -19,20 +18,14 @@ namespace Galnelin.Tests
             // employees in each state the login tells apart, all with the password 1234 but 'nuevo2'
             Db.Scalar(@"insert into planilla.empleados (codigoempleado, alias, primernombre, primerapellido, sucursal, password,
                     fechavencimientopassword, primerlogin, inhabilitado, userdb) values
-                ('T01', 'inhab', 'Ines', 'Habil', '1', '" + Cifrar("1234") + @"', '2099-12-31', false, true, 'jperez'),
-                ('PRUEBAS', 'pruebas', 'Prueba', 'Uno', '1', '" + Cifrar("1234") + @"', '2099-12-31', false, true, 'jperez'),
-                ('T02', 'vacas', 'Vale', 'Casas', '1', '" + Cifrar("1234") + @"', '2099-12-31', false, false, 'jperez'),
-                ('T03', 'nuevo', 'Nuevo', 'Empleado', '1', '" + Cifrar("1234") + @"', '2099-12-31', true, false, 'jperez'),
-                ('T04', 'vencido', 'Vence', 'Dor', '1', '" + Cifrar("1234") + @"', current_date - 1, false, false, 'jperez'),
+                ('T01', 'inhab', 'Ines', 'Habil', '1', '" + Db.Cifrar("1234") + @"', '2099-12-31', false, true, 'jperez'),
+                ('PRUEBAS', 'pruebas', 'Prueba', 'Uno', '1', '" + Db.Cifrar("1234") + @"', '2099-12-31', false, true, 'jperez'),
+                ('T02', 'vacas', 'Vale', 'Casas', '1', '" + Db.Cifrar("1234") + @"', '2099-12-31', false, false, 'jperez'),
+                ('T03', 'nuevo', 'Nuevo', 'Empleado', '1', '" + Db.Cifrar("1234") + @"', '2099-12-31', true, false, 'jperez'),
+                ('T04', 'vencido', 'Vence', 'Dor', '1', '" + Db.Cifrar("1234") + @"', current_date - 1, false, false, 'jperez'),
                 ('T05', 'sinclave', 'Sin', 'Clave', '1', null, '2099-12-31', false, false, 'jperez'),
-                ('T06', 'cambia', 'Cam', 'Bia', '1', '" + Cifrar("1234") + @"', '2099-12-31', false, false, 'jperez');
+                ('T06', 'cambia', 'Cam', 'Bia', '1', '" + Db.Cifrar("1234") + @"', '2099-12-31', false, false, 'jperez');
                 insert into planilla.inasistencias values ('T02', 'VACACIONES', current_date - 1, current_date + 1)");
-        }
-
-        static string Cifrar(string texto)
-        {
-            PgSqlConnection ninguna = null;
-            return new UsersLogin(ref ninguna).EncryptPassword(texto);
         }
 
         static frmLogin Login(string usuario, string clave)

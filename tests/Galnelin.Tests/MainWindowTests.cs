@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Devart.Data.PostgreSql;
-using Galnelin.Core.Users_Login;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinExplorerBar;
 using Infragistics.Win.UltraWinGrid;
@@ -22,12 +20,12 @@ namespace Galnelin.Tests
             // a user with no window, profile or side-bar permission, and one whose screen locks after 300 ms
             Db.Scalar(@"create role m_sinpermiso login password 'sin_db' in role galnelin_usuarios;
                 create role m_bloqueo login password 'bloq_db' in role galnelin_usuarios;
-                insert into sistemas.usuarios_bd values ('m_sinpermiso', '" + Cifrar("sin_db") + "'), ('m_bloqueo', '" + Cifrar("bloq_db") + @"');
+                insert into sistemas.usuarios_bd values ('m_sinpermiso', '" + Db.Cifrar("sin_db") + "'), ('m_bloqueo', '" + Db.Cifrar("bloq_db") + @"');
                 insert into sistemas.bloqueo_inactividad values ('m_bloqueo', true, 300);
                 insert into planilla.empleados (codigoempleado, alias, primernombre, primerapellido, sucursal, password,
                         fechavencimientopassword, primerlogin, userdb) values
-                    ('M01', 'sinpermiso', 'Sin', 'Permiso', '1', '" + Cifrar("1234") + @"', '2099-12-31', false, 'm_sinpermiso'),
-                    ('M02', 'bloqueo', 'Blo', 'Queo', '1', '" + Cifrar("1234") + @"', '2099-12-31', false, 'm_bloqueo');
+                    ('M01', 'sinpermiso', 'Sin', 'Permiso', '1', '" + Db.Cifrar("1234") + @"', '2099-12-31', false, 'm_sinpermiso'),
+                    ('M02', 'bloqueo', 'Blo', 'Queo', '1', '" + Db.Cifrar("1234") + @"', '2099-12-31', false, 'm_bloqueo');
                 insert into public.localidades (sucursal, descripcion, nombrecorto, direccion, telefono, pais, ciudad)
                     values ('2', 'SUCURSAL NORTE', 'NORTE', 'Bulevar del Norte 5', '2550-0000', 'Honduras', 'San Pedro Sula');
                 insert into public.requisiciones (numerorequisicion, sucursalsolicitante, sucursalsolicitada, fechasolicitada, estado)
@@ -37,12 +35,6 @@ namespace Galnelin.Tests
                 insert into taller.conos_manuales values ('1', '15');
                 insert into mayoreo.pedidos_hand_held (facturado) values (false), (false), (true);
                 insert into public.depositos_facturas (validado) values (false)");
-        }
-
-        static string Cifrar(string texto)
-        {
-            PgSqlConnection ninguna = null;
-            return new UsersLogin(ref ninguna).EncryptPassword(texto);
         }
 
         // Answers the login dialog as the user would.

@@ -22,6 +22,13 @@ namespace Galnelin.Tests
             return c;
         }
 
+        // A password as the program stores it.
+        public static string Cifrar(string texto)
+        {
+            PgSqlConnection ninguna = null;
+            return new Galnelin.Core.Users_Login.UsersLogin(ref ninguna).EncryptPassword(texto);
+        }
+
         public static object Scalar(string sql)
         {
             var c = Open();

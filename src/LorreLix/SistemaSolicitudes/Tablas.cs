@@ -4,7 +4,7 @@ using System.Data;
 namespace LorreLix.SistemaSolicitudes
 {
     /// <summary>
-    /// Arma las tablas de los DataSet tipados de pedidos locales: pares nombre, tipo de columna.
+    /// Arma las tablas de los DataSet tipados: pares nombre, tipo de columna.
     /// </summary>
     internal static class Tablas
     {

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using LorreLix.SistemaSolicitudes;
 
 namespace Galnelin.Core.Huella_Digital
 {
@@ -13,12 +14,8 @@ namespace Galnelin.Core.Huella_Digital
         public dsDetalleHuellas()
         {
             DataSetName = "dsDetalleHuellas";
-            Huellas = Tables.Add("Huellas");
-            Huellas.Columns.Add("huellaid", typeof(int));
-            Huellas.Columns.Add("codigoempleado", typeof(string));
-            Huellas.Columns.Add("mano", typeof(int));
-            Huellas.Columns.Add("dedo", typeof(int));
-            Huellas.Columns.Add("plantilla_huella", typeof(byte[]));
+            Huellas = Tablas.Agregar(this, new DataTable("Huellas"), "huellaid", typeof(int), "codigoempleado", typeof(string),
+                "mano", typeof(int), "dedo", typeof(int), "plantilla_huella", typeof(byte[]));
         }
     }
 }
