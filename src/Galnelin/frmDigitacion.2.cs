@@ -344,13 +344,13 @@ namespace Galnelin
             else
             {
 				// Cancelling the login closes the connection and the main window, which ends the
-				// session.
+				// session. The window is closed once Load has returned, as it may still be being shown.
 				try{
                 	pscConnection_principal.Close();
                 	pscConnection_principal.Dispose();
 				}
 				catch{}
-                Close();
+                BeginInvoke(new MethodInvoker(Close));
             }
         }
         private bool EsteUsuarioPuedeVerFusible()

@@ -41,20 +41,23 @@ namespace Galnelin.Tests
             return Modals.Run(() => Ejecutar(login, "cmdEntrar_Click", login, EventArgs.Empty), respuestas).ToArray();
         }
 
-        static Action<Form> CambiarClave(string nueva)
+        static Action<Form> CambiarClave(string nueva, string actual = null)
         {
             return f =>
             {
+                if (actual != null) Campo<UltraTextEditor>(f, "txtActual").Text = actual;
                 Campo<UltraTextEditor>(f, "txtNueva").Text = nueva;
                 Campo<UltraTextEditor>(f, "txtConfirmar").Text = nueva;
                 Ejecutar(f, "cmdAceptar_Click", f, EventArgs.Empty);
             };
         }
 
-        [Fact]
-        public void Entrar_ConAliasYClave_DevuelveOKYLaConexionDelRolDelEmpleado()
+        [Theory]
+        [InlineData("JPerez")]
+        [InlineData("P1001")]
+        public void Entrar_ConAliasOCodigoYClave_DevuelveOKYLaConexionDelRolDelEmpleado(string usuario)
         {
-            var login = Login("JPerez", "1234");
+            var login = Login(usuario, "1234");
             Assert.Empty(Entrar(login));
             Assert.Equal(DialogResult.OK, login.DialogResult);
             Assert.Equal("jperez", login.User);
@@ -114,10 +117,14 @@ namespace Galnelin.Tests
         }
 
         [Fact]
-        public void CambiarContrasenia_DesdeElEnlace_LaNuevaEsLaQueEntra()
+        public void CambiarContrasenia_DesdeElEnlace_PideLaActualYLaNuevaEsLaQueEntra()
         {
             var login = Login("cambia", "");
-            Modals.Run(() => Ejecutar(login, "lblLinkMantenimientoContrasenia_LinkClicked", login, null), CambiarClave("cambiada"));
+            var mensajes = Modals.Run(() => Ejecutar(login, "lblLinkMantenimientoContrasenia_LinkClicked", login, null),
+                (Action<Form>)(f => { CambiarClave("robada", "9999")(f); CambiarClave("cambiada", "1234")(f); }));
+            Assert.Equal(2, mensajes.Count);
+            Assert.StartsWith("¡La contraseña actual no es correcta!", mensajes[0]);
+            Assert.StartsWith("¡Contraseña Invalida!", Assert.Single(Entrar(Login("cambia", "robada"))));
             var otra = Login("cambia", "cambiada");
             Assert.Empty(Entrar(otra));
             Assert.Equal(DialogResult.OK, otra.DialogResult);

@@ -98,9 +98,10 @@ namespace Galnelin.Tests
         [Fact]
         public void Inicio_LoginCancelado_CierraElPrograma()
         {
-            // Mono disposes a window closed from its own Load before showing it, and then says so
+            // shown without an exception, the window closes once its Load has returned
             var main = new frmDigitacion();
-            Modals.Run(() => { try { main.Show(); } catch (ObjectDisposedException) { } }, DialogResult.Cancel);
+            Modals.Run(() => main.Show(), DialogResult.Cancel);
+            Application.DoEvents();
             Assert.True(main.IsDisposed);
         }
 

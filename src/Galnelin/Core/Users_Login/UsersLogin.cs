@@ -52,7 +52,7 @@ namespace Galnelin.Core.Users_Login
             sCodigoEmpleado = "";
             oEmpleado = null;
             PgSqlCommand cmd = new PgSqlCommand(@"select codigoempleado, coalesce(password, '') from planilla.empleados
-                where lower(alias) = lower(:usuario) or codigoempleado = :usuario or codigopublico = :usuario
+                where lower(alias) = lower(:usuario) or lower(codigoempleado) = lower(:usuario) or lower(codigopublico) = lower(:usuario)
                 order by lower(alias) = lower(:usuario) desc limit 1", ConexionAbierta());
             cmd.Parameters.Add("usuario", PgSqlType.VarChar).Value = pUsuario.Trim();
             PgSqlDataReader dr = cmd.ExecuteReader();

@@ -20,10 +20,12 @@ namespace Galnelin.Core.Users_Login
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
             this.lblUsuario = new Infragistics.Win.Misc.UltraLabel();
             this.lblPrimerLogin = new Infragistics.Win.Misc.UltraLabel();
+            this.txtActual = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.txtNueva = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.txtConfirmar = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.cmdAceptar = new Infragistics.Win.Misc.UltraButton();
             this.cmdCancelar = new Infragistics.Win.Misc.UltraButton();
+            ((System.ComponentModel.ISupportInitialize)(this.txtActual)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtNueva)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtConfirmar)).BeginInit();
             this.SuspendLayout();
@@ -50,6 +52,15 @@ namespace Galnelin.Core.Users_Login
             this.lblPrimerLogin.Size = new System.Drawing.Size(276, 20);
             this.lblPrimerLogin.TabIndex = 2;
             this.lblPrimerLogin.Text = "Primer login: debe cambiar su contraseña.";
+            // 
+            // txtActual
+            // 
+            this.txtActual.Location = new System.Drawing.Point(12, 34);
+            this.txtActual.Name = "txtActual";
+            this.txtActual.NullText = "Contraseña actual...";
+            this.txtActual.PasswordChar = '●';
+            this.txtActual.Size = new System.Drawing.Size(276, 24);
+            this.txtActual.TabIndex = 2;
             // 
             // txtNueva
             // 
@@ -94,6 +105,7 @@ namespace Galnelin.Core.Users_Login
             this.Controls.Add(this.ultraLabel1);
             this.Controls.Add(this.lblUsuario);
             this.Controls.Add(this.lblPrimerLogin);
+            this.Controls.Add(this.txtActual);
             this.Controls.Add(this.txtNueva);
             this.Controls.Add(this.txtConfirmar);
             this.Controls.Add(this.cmdAceptar);
@@ -104,6 +116,7 @@ namespace Galnelin.Core.Users_Login
             this.Name = "frmCambiarContrasenia";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Cambio de Contraseña";
+            ((System.ComponentModel.ISupportInitialize)(this.txtActual)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtNueva)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtConfirmar)).EndInit();
             this.ResumeLayout(false);
@@ -115,6 +128,7 @@ namespace Galnelin.Core.Users_Login
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
         private Infragistics.Win.Misc.UltraLabel lblUsuario;
         private Infragistics.Win.Misc.UltraLabel lblPrimerLogin;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtActual;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor txtNueva;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor txtConfirmar;
         private Infragistics.Win.Misc.UltraButton cmdAceptar;

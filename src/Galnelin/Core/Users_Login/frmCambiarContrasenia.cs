@@ -5,11 +5,13 @@ using Devart.Data.PostgreSql;
 
 namespace Galnelin.Core.Users_Login
 {
-    // Change of an employee's login password: the new password twice, stored encrypted with a new expiry date.
+    // Change of an employee's login password: the new password twice (and, unless on a first login, the current one),
+    // stored encrypted with a new expiry date.
     public partial class frmCambiarContrasenia : Form
     {
         private PgSqlConnection psConnection;
         private string sUsuario;
+        private bool bPrimerLogin;
 
         public frmCambiarContrasenia(ref PgSqlConnection pConnection, string pUsuario, bool pPrimerLogin)
         {
@@ -18,6 +20,8 @@ namespace Galnelin.Core.Users_Login
             sUsuario = pUsuario;
             lblUsuario.Text = pUsuario;
             lblPrimerLogin.Visible = pPrimerLogin;
+            txtActual.Visible = !pPrimerLogin;
+            bPrimerLogin = pPrimerLogin;
         }
 
         private void cmdAceptar_Click(object sender, EventArgs e)
@@ -39,6 +43,13 @@ namespace Galnelin.Core.Users_Login
             if (string.IsNullOrEmpty(oUserLogin.CodigoEmpleado))
             {
                 CajaDialogo.Error("¡No se encontró el empleado " + sUsuario + "!");
+                return;
+            }
+            // compared as the login compares it
+            if (!bPrimerLogin && oUserLogin.DecryptPassword(oUserLogin.Pass.Trim()).ToLower() != txtActual.Text.Trim().ToLower())
+            {
+                CajaDialogo.Error("¡La contraseña actual no es correcta!");
+                txtActual.Focus();
                 return;
             }
             PgSqlCommand cmd = new PgSqlCommand(@"update planilla.empleados set password = :password,
