@@ -286,10 +286,11 @@ namespace Galnelin
                 // the user enters, not only list picks.
                 sSucursalNueva.RecuperarRegistro(cbxCodigoNuevo.Text);
                 txtDescripcionNueva.Text = sSucursalNueva.Descripcion;
+                cmdCambiar.Enabled = true;
             }
             catch (System.NullReferenceException)
             {
-                // A failed lookup disables Cambiar, and nothing in this class enables it again.
+                // A failed lookup disables Cambiar until a branch is found.
                 cmdCambiar.Enabled = false;
                 txtDescripcionNueva.Text = "";
             }
@@ -304,7 +305,7 @@ namespace Galnelin
 			// non-null value.
 			if ((bool) psc.ExecuteScalar())
 			{
-				this.Close();
+				this.DialogResult = System.Windows.Forms.DialogResult.OK;
 			}
 			else
 			{
@@ -333,9 +334,8 @@ namespace Galnelin
 		{
 			get
 			{
-				// Until a value is chosen or Cancelar is pressed, this reads sSucursalNueva, which
-				// is never loaded with a record.
-				return sSucursalNueva.NumSucursal;
+				// Only Cambiar changes the branch; Cancelar or the window's close button keep the current one.
+				return DialogResult == System.Windows.Forms.DialogResult.OK ? sSucursalNueva.NumSucursal : sSucursalActual.NumSucursal;
 			}
 		}
 	}

@@ -101,6 +101,15 @@ namespace Galnelin
                         pscConnection_principal.Close();
                         
                         pscConnection_principal = new PgSqlConnection();
+
+                        // The menu windows' and the counters' connections go too, so that they are built
+                        // again from the new user's connection string.
+                        pscConnection?.Dispose();
+                        pscConnection = null;
+                        con_tmp_mayoreo?.Dispose();
+                        con_tmp_mayoreo = null;
+                        con_tmp_validar_facturas?.Dispose();
+                        con_tmp_validar_facturas = null;
                     }
                     catch
                     {

@@ -328,9 +328,10 @@ namespace Galnelin
             catch (System.IO.IOException)
             {
                 // Only an IOException is treated as a lost link. A new connection is built from
-                // the passed connection's string, and once open it replaces pscConnection for all
-                // later work in this form.
+                // the passed connection's string and password, and once open it replaces pscConnection
+                // for all later work in this form.
                 PgSqlConnection pscConnection_principalPrueba = new PgSqlConnection(strconn.ConnectionString);
+                pscConnection_principalPrueba.Password = strconn.Password;
                 try
                 {
                     pscConnection_principalPrueba.Open();

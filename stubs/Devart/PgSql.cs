@@ -56,6 +56,7 @@ namespace Devart.Data.PostgreSql
         readonly List<KeyValuePair<string, string>> claves = new List<KeyValuePair<string, string>>();
         NpgsqlConnection conexion;
         internal NpgsqlTransaction transaccion;
+        bool abierta; // opened by the caller and not closed since
 
         public PgSqlConnection() { }
         public PgSqlConnection(string connectionString) { ConnectionString = connectionString; }
@@ -82,6 +83,7 @@ namespace Devart.Data.PostgreSql
             get => string.Concat(claves.Select(c => c.Key + "=" + c.Value + ";"));
             set
             {
+                Close(); // as Devart's: assigning the string closes an open connection
                 claves.Clear();
                 foreach (string segmento in (value ?? "").Split(';'))
                 {
@@ -128,13 +130,16 @@ namespace Devart.Data.PostgreSql
                     b[NombresNpgsql.TryGetValue(Normal(c.Key), out string n) ? n : c.Key] = c.Value;
             b.Password = Password;
             if (State != ConnectionState.Closed) Conexion.Close(); // broken
+            abierta = false;
             Conexion.ConnectionString = b.ConnectionString;
             Ejecutar(() => { Conexion.Open(); return 0; }, false);
+            abierta = true;
         }
 
         public void Close()
         {
             transaccion = null;
+            abierta = false;
             conexion?.Close();
         }
 
@@ -159,15 +164,22 @@ namespace Devart.Data.PostgreSql
         }, false);
 
         // Runs f with Npgsql's errors turned into what Devart throws: a server error is a PgSqlException
-        // ("ERROR:  message"), a network failure an IOException. With LocalFailover, an error that
-        // leaves the connection closed outside a transaction raises ConnectionLost, reopens and runs f
-        // once more.
+        // ("ERROR:  message"), a network failure or a session that the server ended (08, 57P01-57P03) an
+        // IOException. With LocalFailover, an error that leaves the connection closed outside a transaction
+        // raises ConnectionLost, reopens and runs f once more. An open connection whose link was lost since
+        // (by a failed command, or found by keepalive) reports the lost link.
         internal T Ejecutar<T>(Func<T> f, bool reintentar = true)
         {
-            try { return f(); }
-            catch (Exception e) when (Traducir(e) != null)
+            Exception error = null;
+            try
             {
-                if (!(reintentar && LocalFailover && State != ConnectionState.Open && transaccion == null)) throw Traducir(e);
+                if (abierta && State != ConnectionState.Open) throw new IOException("Se perdió la conexión con el servidor.");
+                return f();
+            }
+            catch (Exception e) when ((error = Traducir(e)) != null)
+            {
+                if (error is IOException) NpgsqlConnection.ClearAllPools(); // the pooled sessions are most likely lost too
+                if (!(reintentar && LocalFailover && State != ConnectionState.Open && transaccion == null)) throw error;
                 ConnectionLost?.Invoke(this, new ConnectionLostEventArgs());
                 Open();
                 return Ejecutar(f, false);
@@ -176,6 +188,9 @@ namespace Devart.Data.PostgreSql
 
         internal static Exception Traducir(Exception e)
         {
+            if (e is IOException) return e;
+            if (e is PostgresException fin && (fin.SqlState.StartsWith("08") || new[] { "57P01", "57P02", "57P03" }.Contains(fin.SqlState)))
+                return new IOException(fin.Severity + ":  " + fin.MessageText, e);
             if (e is PostgresException pg) return new PgSqlException(pg.Severity + ":  " + pg.MessageText, e);
             if (e is NpgsqlException && (e.InnerException is IOException || e.InnerException is SocketException))
                 return new IOException(e.InnerException.Message, e);

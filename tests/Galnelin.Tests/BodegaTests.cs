@@ -283,10 +283,19 @@ namespace Galnelin.Tests
         public void Rechazos_DelCambioDeSucursal()
         {
             var frm = new frmCambiarSucursal(Conexion(), "1");
-            Campo<UltraCombo>(frm, "cbxCodigoNuevo").Value = "B2";
+            var codigo = Campo<UltraCombo>(frm, "cbxCodigoNuevo");
+            codigo.Value = "9";
+            Assert.False(Campo<UltraButton>(frm, "cmdCambiar").Enabled);
+            codigo.Value = "B2";
+            Assert.True(Campo<UltraButton>(frm, "cmdCambiar").Enabled);
             Assert.Equal(new[] { "Esta Sucursal Esta Inhabilitada" }, Modals.Run(() => Ejecutar(frm, "cmdCambiar_Click", frm, EventArgs.Empty)));
             Ejecutar(frm, "cmdCancelar_Click", frm, EventArgs.Empty);
             Assert.Equal("1", frm.Sucursal);
+
+            // the window's close button keeps the current branch too, whatever was typed
+            var cerrada = new frmCambiarSucursal(Conexion(), "1");
+            Modals.Run(() => cerrada.ShowDialog(), (Action<Form>)(f => { Campo<UltraCombo>(f, "cbxCodigoNuevo").Value = "B3"; f.Close(); }));
+            Assert.Equal("1", cerrada.Sucursal);
         }
     }
 }

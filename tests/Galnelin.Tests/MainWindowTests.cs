@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using Devart.Data.PostgreSql;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinExplorerBar;
 using Infragistics.Win.UltraWinGrid;
@@ -363,12 +364,15 @@ namespace Galnelin.Tests
                 Assert.Equal("M_SINPERMISO", Panel(main, "usuario"));
                 Assert.Empty(main.MdiChildren);
                 Assert.False(Campo<UltraToolbarsManager>(main, "utManager").Toolbars["tbSuperUsuario"].Visible);
+                // the menu windows now work as the new user
+                Clic(main, "mFile_Usuarios");
+                Assert.Equal("m_sinpermiso", new PgSqlCommand("select current_user", Campo<PgSqlConnection>(main, "pscConnection")).ExecuteScalar());
             }
             finally { Cerrar(main); }
         }
 
         [Fact]
-        public void Reconectar_ConLaConexionAbierta_DiceQueEstaEnLinea()
+        public void Reconectar_EnLineaNoHaceFaltaYUnaSesionTerminadaSeRestablece()
         {
             var main = Abrir("jperez");
             try
@@ -377,6 +381,10 @@ namespace Galnelin.Tests
                 var panel = Campo<UltraStatusBar>(main, "sbStatus").Panels[7];
                 var mensajes = Modals.Run(() => Ejecutar(main, "sbStatus_ButtonClick", main, new PanelEventArgs(panel)));
                 Assert.StartsWith("EL SISTEMA ESTA EN LINEA!!", Assert.Single(mensajes));
+
+                Db.Scalar("select count(pg_terminate_backend(pid)) from pg_stat_activity where usename = 'jperez'");
+                mensajes = Modals.Run(() => Ejecutar(main, "sbStatus_ButtonClick", main, new PanelEventArgs(panel)));
+                Assert.Equal("CONEXION REESTABLECIDA SATISFACTORIAMENTE!!!", Assert.Single(mensajes));
             }
             finally { Cerrar(main); }
         }
