@@ -515,9 +515,8 @@ namespace Galnelin
 			{
 				comando.ExecuteNonQuery();
 				AlertasSistema.Exclamation("Se ha guardado el cambio con exito.");
-				// Unlike insert and delete, the grid is not reloaded here, so the list keeps
-				// showing the old name and flags until the form is reopened.
 				this.cmdNuevo_Click(sender, e);
+				this.CargarGrid();
 			}
 			catch (PgSqlException error)
 			{

@@ -123,6 +123,28 @@ namespace Galnelin.Tests
         }
 
         [Fact]
+        public void GruposUsuarios_AlAbrirYTrasQuitarUnMiembro_MuestraLosDelGrupoActivo()
+        {
+            Db.Scalar("create group aa_primero; create user taa1 in group aa_primero; create user taa2 in group aa_primero");
+            using (var frm = new frmMantenimientoGruposUsuarios(Admin()))
+            {
+                var grupos = Campo<UltraGrid>(frm, "grdGrupos");
+                var miembros = Campo<UltraGrid>(frm, "grdUsuarios");
+                Func<string[]> mostrados = () => miembros.Rows.Select(f => f.Cells[0].Text).OrderBy(t => t).ToArray();
+                frm.Show();
+                Application.DoEvents();
+                Assert.Equal("aa_primero", grupos.ActiveRow.Cells["groname"].Value);
+                Assert.Equal(new[] { "taa1", "taa2" }, mostrados());
+
+                miembros.ActiveRow = Fila(miembros, "usesysid", Convert.ToString(Db.Scalar("select usesysid::int from pg_user where usename = 'taa2'")));
+                Clic(frm, "cmdEliminar_Click", DialogResult.Yes, DialogResult.OK);
+                Application.DoEvents();
+                Assert.Equal("aa_primero", grupos.ActiveRow.Cells["groname"].Value);
+                Assert.Equal(new[] { "taa1" }, mostrados());
+            }
+        }
+
+        [Fact]
         public void GruposUsuarios_SusBotonesAbrenUsuariosYGruposYRecargan()
         {
             var frm = new frmMantenimientoGruposUsuarios(Admin());
@@ -155,6 +177,11 @@ namespace Galnelin.Tests
                 var roles = Campo<UltraGrid>(frm, "grdUsuariosGrupos");
                 var ventanas = Campo<UltraGrid>(frm, "grdVentanas");
                 int todas = Convert.ToInt32(Db.Scalar("select count(*) from ventanas_sistema"));
+                // on opening, the first role is active with its windows
+                Application.DoEvents();
+                var primero = roles.Rows[0].Cells["usuario"].Value;
+                Assert.Equal(todas, ventanas.Rows.Count());
+                Assert.Equal(new[] { "Desea Guardar los cambios realizados a los permisos de " + primero + "?" }, Clic(frm, "cmdGuardar_Click", DialogResult.No));
                 roles.ActiveRow = Fila(roles, "usuario", "tpermisos");
                 Assert.Equal(todas, ventanas.Rows.Count(f => (bool)f.Cells["permitir"].Value == false));
                 Fila(ventanas, "nombreventana", "frmGroups").Cells["permitir"].Value = true;
@@ -222,6 +249,7 @@ namespace Galnelin.Tests
             Campo<UltraCheckEditor>(frm, "chkAdmin").Checked = true;
             Clic(frm, "cmdModificar_Click");
             Assert.Equal("10100100", Db.Scalar("select permission from permissions_windows where \"window\" = 'frmPerfil'"));
+            Assert.Equal("10100100", Fila(grid, "window", "frmPerfil").Cells["permission"].Text);
 
             Campo<UltraTextEditor>(frm, "txtForm").Text = "frmPerfil";
             Clic(frm, "cmdBorrar_Click");

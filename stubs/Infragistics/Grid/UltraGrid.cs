@@ -372,7 +372,10 @@ namespace Infragistics.Win.UltraWinGrid
                 if (primera > 0 && primera < vista.Rows.Count) try { vista.FirstDisplayedScrollingRowIndex = primera; } catch (InvalidOperationException) { }
             }
             finally { sincronizando = false; }
-            MostrarActiva();
+            // As the real grid follows the current record of its data: once shown, with no active row (after
+            // binding, or when rows arrive), its first row becomes active.
+            var actual = activa == null ? lineas.OfType<UltraGridRow>().FirstOrDefault(l => !l.IsAddRow) : null;
+            if (actual == null || !Activar(actual, null)) MostrarActiva();
         }
 
         DataGridViewRow CrearLinea(object linea, int n)
