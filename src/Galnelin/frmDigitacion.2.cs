@@ -102,10 +102,10 @@ namespace Galnelin
                         
                         pscConnection_principal = new PgSqlConnection();
 
-                        // The menu windows' and the counters' connections go too, so that they are built
-                        // again from the new user's connection string.
-                        pscConnection?.Dispose();
-                        pscConnection = null;
+                        // The menu windows' connection is closed and emptied, so that the next menu click fills it in
+                        // from the new user's connection string; the counters' connections go, to be built again.
+                        pscConnection.Close();
+                        pscConnection.ConnectionString = "";
                         con_tmp_mayoreo?.Dispose();
                         con_tmp_mayoreo = null;
                         con_tmp_validar_facturas?.Dispose();

@@ -360,7 +360,9 @@ namespace Galnelin.Tests
             try
             {
                 Clic(main, "mFile_Usuarios");
+                var conexion = Campo<PgSqlConnection>(main, "pscConnection");
                 Clic(main, "mFile_Desconectar", Login("sinpermiso"));
+                Assert.Same(conexion, Campo<PgSqlConnection>(main, "pscConnection")); // the designer's, with its handlers
                 Assert.Equal("M_SINPERMISO", Panel(main, "usuario"));
                 Assert.Empty(main.MdiChildren);
                 Assert.False(Campo<UltraToolbarsManager>(main, "utManager").Toolbars["tbSuperUsuario"].Visible);
@@ -385,6 +387,28 @@ namespace Galnelin.Tests
                 Db.Scalar("select count(pg_terminate_backend(pid)) from pg_stat_activity where usename = 'jperez'");
                 mensajes = Modals.Run(() => Ejecutar(main, "sbStatus_ButtonClick", main, new PanelEventArgs(panel)));
                 Assert.Equal("CONEXION REESTABLECIDA SATISFACTORIAMENTE!!!", Assert.Single(mensajes));
+            }
+            finally { Cerrar(main); }
+        }
+
+        [Fact]
+        public void CambiarContrasenia_DesdeElMenu_SeCierraAlCancelarYTrasElCambio()
+        {
+            var main = Abrir("jperez");
+            try
+            {
+                Clic(main, "m_File_CambiarClave");
+                var forma = main.MdiChildren.OfType<Galnelin.Core.Users_Login.frmCambiarContrasenia>().Single();
+                Ejecutar(forma, "cmdCancelar_Click", forma, EventArgs.Empty);
+                Assert.True(forma.IsDisposed);
+
+                Clic(main, "m_File_CambiarClave");
+                forma = main.MdiChildren.OfType<Galnelin.Core.Users_Login.frmCambiarContrasenia>().Single();
+                foreach (var campo in new[] { "txtActual", "txtNueva", "txtConfirmar" })
+                    Campo<UltraTextEditor>(forma, campo).Text = "1234";
+                var mensajes = Modals.Run(() => Ejecutar(forma, "cmdAceptar_Click", forma, EventArgs.Empty));
+                Assert.Equal("¡Contraseña cambiada satisfactoriamente!", Assert.Single(mensajes));
+                Assert.True(forma.IsDisposed);
             }
             finally { Cerrar(main); }
         }

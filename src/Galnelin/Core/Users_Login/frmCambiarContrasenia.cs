@@ -59,11 +59,13 @@ namespace Galnelin.Core.Users_Login
             cmd.ExecuteNonQuery();
             CajaDialogo.Information("¡Contraseña cambiada satisfactoriamente!");
             DialogResult = DialogResult.OK;
+            if (!Modal) Close(); // shown from the menu, not as a dialog
         }
 
         private void cmdCancelar_Click(object sender, EventArgs e)
         {
             DialogResult = DialogResult.Cancel;
+            if (!Modal) Close();
         }
 
         private void txtConfirmar_KeyDown(object sender, KeyEventArgs e)
