@@ -41,7 +41,7 @@ namespace Galnelin.Tests
             return Modals.Run(() => Ejecutar(login, "cmdEntrar_Click", login, EventArgs.Empty), respuestas).ToArray();
         }
 
-        static Action<Form> CambiarClave(string nueva, string actual = null)
+        internal static Action<Form> CambiarClave(string nueva, string actual = null)
         {
             return f =>
             {

@@ -404,9 +404,7 @@ namespace Galnelin.Tests
 
                 Clic(main, "m_File_CambiarClave");
                 forma = main.MdiChildren.OfType<Galnelin.Core.Users_Login.frmCambiarContrasenia>().Single();
-                foreach (var campo in new[] { "txtActual", "txtNueva", "txtConfirmar" })
-                    Campo<UltraTextEditor>(forma, campo).Text = "1234";
-                var mensajes = Modals.Run(() => Ejecutar(forma, "cmdAceptar_Click", forma, EventArgs.Empty));
+                var mensajes = Modals.Run(() => LoginTests.CambiarClave("1234", "1234")(forma));
                 Assert.Equal("¡Contraseña cambiada satisfactoriamente!", Assert.Single(mensajes));
                 Assert.True(forma.IsDisposed);
             }
