@@ -165,7 +165,6 @@ namespace Galnelin
             this.txtUser.Location = new System.Drawing.Point(149, 1);
             this.txtUser.Name = "txtUser";
             this.txtUser.NullText = "Usuario...";
-            this.txtUser.PasswordChar = '●';
             this.txtUser.Size = new System.Drawing.Size(149, 31);
             this.txtUser.TabIndex = 0;
             this.txtUser.ValueChanged += new System.EventHandler(this.txtUser_ValueChanged);

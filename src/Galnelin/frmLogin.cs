@@ -120,7 +120,15 @@ namespace Galnelin
             string sApplicationName = Environment.MachineName;
             LoginConnection.ConnectionString += "; ApplicationName=" + sApplicationName + "; ";
 
-            LoginConnection.Open();
+            try
+            {
+                LoginConnection.Open();
+            }
+            catch (Exception ex)
+            {
+                CajaDialogo.Error("¡No se pudo abrir la conexion de base de datos default!" + "\n" + ex.Message);
+                return;
+            }
 
             //CONSULTAR LOS PARAMETROS PARA LA CADENA DE CONEXION
             sSucursal = ConfigurationSettings.AppSettings["Sucursal"];
@@ -163,11 +171,12 @@ namespace Galnelin
                 {
                     if (oUserLogin.EmpleadoObj.Inhabilitado == true  && oUserLogin.EmpleadoObj.CodigoEmpleado != "PRUEBAS")
                     {
+                        LoginConnection.Close();
                         CajaDialogo.Error("¡Su usuario ésta desactivado!" + "\n" + "Comuniquese con RRHH.");
                         return;
                     }
 
-                    if (oUserLogin.DecryptPassword(oUserLogin.Pass.Trim()).ToLower() == txtPass.Text.Trim().ToLower())
+                    if (oUserLogin.DecryptPassword(oUserLogin.Pass.Trim()) == txtPass.Text.Trim())
                     {
                         //VALIDA SI ES UN USUARIO NUEVO, LUEGO AUTOMATICAMENTE DEBE DE CAMBIAR SU CONTRASEÑA
                         if (oUserLogin.EmpleadoObj.PrimerLogin)
@@ -184,12 +193,15 @@ namespace Galnelin
                                 //limpiar los espacios debido de que cambio la contraseña y regresar al login
                                 txtUser.Value = "";
                                 txtPass.Value = "";
+                                LoginConnection.Close();
                                 return;
                             }
                             else
                             {
                                 MessageBox.Show("¡Este es su primer login en el sistema!" + "\n" + "Debe cambiar su contraseña.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                                LoginConnection.Close();
                                 cmdEntrar_Click(sender, new EventArgs());
+                                return;
                             }
                         }
 
@@ -258,6 +270,7 @@ namespace Galnelin
                             }
                             else
                             {
+                                LoginConnection.Close();
                                 CajaDialogo.Error("Este usuario no esta habilitado para hacer login: motivo - tiene registrada una inasistencia por vacaciones o incapacidad.");
                                 return;
                             }
@@ -317,6 +330,7 @@ namespace Galnelin
                             else
                             {
                                 MessageBox.Show("¡Su Contraseña ha expirado!" + "\n" + "Debe crear una nueva contraseña.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                                LoginConnection.Close();
                                 cmdEntrar_Click(sender, new EventArgs());
                             }
                         }
@@ -337,6 +351,7 @@ namespace Galnelin
                 }
                 else
                 {
+                    LoginConnection.Close();
                     CajaDialogo.Error("¡Usted no tiene guardada ninguna Contraseña!" + "\n" + "Comuniquese con el Departamento de Recursos Humanos.");
                 }
             }
@@ -437,11 +452,13 @@ namespace Galnelin
                 CajaDialogo.Error("¡No encontramos ninguna contraseña almacenada en su perfil!" + "\n" +
                                   "Verifique que su Alias o Código esté bien escrito." + "\n" +
                                   "Si el problema persiste comuniquese con Recursos Humanos.");
+                UserLoginForm.Close();
                 return;
             }
 
             frmCambiarContrasenia oCambiarContrasenia = new frmCambiarContrasenia(ref UserLoginForm, txtUser.Text.Trim(),LogUser.EmpleadoObj.PrimerLogin);
             oCambiarContrasenia.ShowDialog();
+            UserLoginForm.Close();
         }
 
         private void cmdIngresoHoras_Click(object sender, EventArgs e)
@@ -499,11 +516,13 @@ namespace Galnelin
                     frm.Show();
 
                 }
+                PgSqlQueryDatosUserReader.Close();
             }
             catch (Exception ex)
             {
                 CajaDialogo.Error("¡Ocurrió un error con la ventana de ingreso de horas!" + "\n" + ex.Message);
             }
+            UserLoginForm.Close();
         }
 
         private void txtPass_ValueChanged(object sender, EventArgs e)

@@ -15,7 +15,7 @@ namespace Galnelin.Tests
     {
         static LoginTests()
         {
-            // employees in each state the login tells apart, all with the password 1234 but 'nuevo2'
+            // employees in each state the login tells apart, all with the password 1234 but 'sinclave' and 'mayus'
             Db.Scalar(@"insert into planilla.empleados (codigoempleado, alias, primernombre, primerapellido, sucursal, password,
                     fechavencimientopassword, primerlogin, inhabilitado, userdb) values
                 ('T01', 'inhab', 'Ines', 'Habil', '1', '" + Db.Cifrar("1234") + @"', '2099-12-31', false, true, 'jperez'),
@@ -24,7 +24,9 @@ namespace Galnelin.Tests
                 ('T03', 'nuevo', 'Nuevo', 'Empleado', '1', '" + Db.Cifrar("1234") + @"', '2099-12-31', true, false, 'jperez'),
                 ('T04', 'vencido', 'Vence', 'Dor', '1', '" + Db.Cifrar("1234") + @"', current_date - 1, false, false, 'jperez'),
                 ('T05', 'sinclave', 'Sin', 'Clave', '1', null, '2099-12-31', false, false, 'jperez'),
-                ('T06', 'cambia', 'Cam', 'Bia', '1', '" + Db.Cifrar("1234") + @"', '2099-12-31', false, false, 'jperez');
+                ('T06', 'cambia', 'Cam', 'Bia', '1', '" + Db.Cifrar("1234") + @"', '2099-12-31', false, false, 'jperez'),
+                ('T07', 'mayus', 'May', 'Us', '1', '" + Db.Cifrar("Clave") + @"', '2099-12-31', false, false, 'jperez'),
+                ('T08', 'nuevo2', 'Nuevo', 'Dos', '1', '" + Db.Cifrar("1234") + @"', '2099-12-31', true, false, 'jperez');
                 insert into planilla.inasistencias values ('T02', 'VACACIONES', current_date - 1, current_date + 1)");
         }
 
@@ -76,6 +78,7 @@ namespace Galnelin.Tests
         [InlineData("sinclave", "1234", "¡Usted no tiene guardada ninguna Contraseña!")]
         [InlineData("inhab", "1234", "¡Su usuario ésta desactivado!")]
         [InlineData("jperez", "4321", "¡Contraseña Invalida!")]
+        [InlineData("mayus", "clave", "¡Contraseña Invalida!")]
         [InlineData("vacas", "1234", "Este usuario no esta habilitado para hacer login")]
         public void Entrar_Rechazado_DiceElMotivoYNoCierra(string usuario, string clave, string mensaje)
         {
@@ -104,6 +107,17 @@ namespace Galnelin.Tests
             var otra = Login("nuevo", "nueva1");
             Assert.Empty(Entrar(otra));
             Assert.Equal(DialogResult.OK, otra.DialogResult);
+        }
+
+        [Fact]
+        public void Entrar_PrimerLoginCanceladoYLuegoCambiado_VuelveAlLoginSinMasAvisos()
+        {
+            var login = Login("nuevo2", "1234");
+            var mensajes = Entrar(login, DialogResult.Cancel, DialogResult.OK, CambiarClave("nueva2"));
+            Assert.Equal(2, mensajes.Length);
+            Assert.StartsWith("¡Este es su primer login en el sistema!", mensajes[0]);
+            Assert.NotEqual(DialogResult.OK, login.DialogResult);
+            Assert.Equal("", Campo<UltraTextEditor>(login, "txtUser").Text);
         }
 
         [Fact]

@@ -46,7 +46,7 @@ namespace Galnelin.Core.Users_Login
                 return;
             }
             // compared as the login compares it
-            if (!bPrimerLogin && oUserLogin.DecryptPassword(oUserLogin.Pass.Trim()).ToLower() != txtActual.Text.Trim().ToLower())
+            if (!bPrimerLogin && oUserLogin.DecryptPassword(oUserLogin.Pass.Trim()) != txtActual.Text.Trim())
             {
                 CajaDialogo.Error("¡La contraseña actual no es correcta!");
                 txtActual.Focus();
