@@ -225,6 +225,10 @@ namespace Galnelin.Tests
             Assert.Empty(Leer(frm, "750002", (Action<Form>)(f => { f.Controls.OfType<NumericUpDown>().Single().Value = 3; f.DialogResult = DialogResult.OK; })));
             Assert.Equal(4, Linea(frm, 9105).cantidad_entregada);
             Assert.False(Campo<UltraCheckEditor>(frm, "chkLeerCantidadManualmente").Checked);
+            // F4 reloads and drops the reads not saved: there is nothing to sign
+            Ejecutar(frm, "KeyDownGenerico", frm, new KeyEventArgs(Keys.F4));
+            Assert.Equal(new[] { "No ha realizado ninguna entrega ó devolución" },
+                Modals.Run(() => Ejecutar(frm, "KeyDownGenerico", frm, new KeyEventArgs(Keys.F5))));
 
             var devolucion = Entrega("B05", "Marta Rios", Modo.Devolucion);
             Assert.Equal(new[] { "¡Este producto no fue entregado a: Marta Rios" }, Leer(devolucion, "750001"));

@@ -94,6 +94,7 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes {
               bsBarraEstado.Panels[0].Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Standard;
             }
             bsBarraEstado.Panels[0].Text = "Tiene(s) " + NumeroSolicitudesNuevas + " pedido(s) nuevo(s)";
+            return true;
           } catch (Exception Ex) {
             MessageBox.Show("No se pudo cargar los datos." + "\n" + Ex.Message, "GALNELIN", MessageBoxButtons.OK, MessageBoxIcon.Error);
           }
@@ -134,6 +135,7 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes {
         try {
           pd.Fill(dsDataSolicitudes1.solicitudes_detalle);
         } catch (Exception Ex) {
+          MessageBox.Show("No se pudo cargar los datos." + "\n" + Ex.Message, "GALNELIN", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
       }
       //Entregas desde solicitudes_detalle
@@ -145,6 +147,7 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes {
         try {
           pd.Fill(dsDataSolicitudes1.solicitudes_detalle_entregas);
         } catch (Exception Ex) {
+          MessageBox.Show("No se pudo cargar los datos." + "\n" + Ex.Message, "GALNELIN", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
       }
 

@@ -99,6 +99,7 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes
                                 r.liberar = "Liberar";
                             }
                         }
+                        return true;
                     }
                     catch (Exception err)
                     {
@@ -129,9 +130,9 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes
                     // Each expansion runs the query again and fills into the shared detail table.
                     da.Fill(dsDataSolicitudes1.solicitudes_detalle);
                 }
-                catch (Exception)
+                catch (Exception err)
                 {
-
+                    MessageBox.Show("No se pudo cargar los datos.\n" + err.Message, "GALNELIN", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             else
@@ -145,9 +146,9 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes
                     {
                         da.Fill(dsDataSolicitudes1.solicitudes_detalle_entregas);
                     }
-                    catch (Exception)
+                    catch (Exception err)
                     {
-
+                        MessageBox.Show("No se pudo cargar los datos.\n" + err.Message, "GALNELIN", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
             }

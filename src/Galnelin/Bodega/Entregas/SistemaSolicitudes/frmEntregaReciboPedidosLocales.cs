@@ -129,8 +129,9 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes
 		private void CargarDatos()
 		{
 			// DataSet.Clear empties every table, including HistoriaEntregas, so reloading also
-			// discards scans that have not been saved yet.
+			// discards scans that have not been saved yet, and their counts.
 			dsEntregaDevolucionPedidoLocal1.Clear();
+			CantidadEntregas = CantidadDevoluciones = 0;
 
 			PgSqlCommand psCommand = new PgSqlCommand("select * from pocketpc.sp_devuelve_detalle_producto_pendientes_solicitante(:codigoempleado)", psConnection);
 			psCommand.Parameters.Add("codigoempleado", PgSqlType.VarChar).Value = sCodigoEmpleado;
@@ -156,7 +157,7 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes
 		/// <param name="e">Objeto EventArgs con la información del evento click.</param>
 		private void cmdAceptaryGuardar_Click(object sender, EventArgs e)
 		{
-			// The counters count accepted scans in this session. If both are zero there is nothing
+			// The counters count accepted scans since the last load. If both are zero there is nothing
 			// new to save, and the signature dialog is not shown.
 			if((this.CantidadDevoluciones + this.CantidadEntregas)>0)
 			{
@@ -216,6 +217,7 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes
 						CajasdeMensajes.AvisoError("Ocurrio un error al guardar los cambios..." + x.Message);
 					}
 				}
+				frmFirmaEntregaDevolucion.Dispose();
 			}
 			else
 			{
@@ -244,8 +246,9 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes
 				{
 					psAdapter.Fill(this.dsEntregaDevolucionPedidoLocal1.HistoriaEntregas);
 				}
-				catch (Exception)
+				catch (Exception x)
 				{
+					CajasdeMensajes.AvisoError("Error al cargar el historial del producto..." + x.Message);
 				}
 			}
 		}
@@ -271,7 +274,7 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes
 			{
 				TipoEntregaDevolucion = EnumeradorTipoPedidoLocal.TipoEntregaODevolucion.Entrega;
 				cmdEntrega.Appearance = cmdEntrega.Appearances[0];
-				cmdDevolucion.Appearance = cmdEntrega.Appearances[1];
+				cmdDevolucion.Appearance = cmdDevolucion.Appearances[1];
 			}
 		}
 
@@ -285,7 +288,7 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes
 			if(this.cmdDevolucion.Enabled)
 			{
 				TipoEntregaDevolucion = EnumeradorTipoPedidoLocal.TipoEntregaODevolucion.Devolucion;
-				cmdDevolucion.Appearance = cmdEntrega.Appearances[0];
+				cmdDevolucion.Appearance = cmdDevolucion.Appearances[0];
 				cmdEntrega.Appearance = cmdEntrega.Appearances[1];
 			}
 		}

@@ -77,7 +77,7 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes
                 {
                     //Traemos  las requisiciones del servidor
                     IPEndPoint ep = new IPEndPoint(IPAddress.Any, ConfiguracionServidor.Puerto_Servicio_Requisicion);
-                    UdpClient udpc = new UdpClient();
+                    UdpClient udpc;
                     udpc = new UdpClient(ep);
                     try
                     {
@@ -97,13 +97,14 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes
                                 #region CONEXION CON SERVIDOR DE REQUISICIONES
 
                                 //Se establece conexión con el servidor 
+                                Socket Mi_conexion = null;
                                 try
                                 {
                                     // The reply goes over TCP to the configured server address on
                                     // the same port number as the listener. It does not go to the
                                     // sender of the datagram.
                                     IPEndPoint remoteEndpoint = new IPEndPoint(IPAddress.Parse(ConfiguracionServidor.DireccionIP), ConfiguracionServidor.Puerto_Servicio_Requisicion);
-                                    Socket Mi_conexion = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+                                    Mi_conexion = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                                     // A fresh socket is never connected, so Connect always runs.
                                     // The check after it chooses between sending the
                                     // acknowledgement and showing the error notice.
@@ -146,10 +147,10 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes
 
                                         int cant_ped_loc = Convert.ToInt32(Alertas[2]);
 
-                                        // The same option number drives both the reload and the
-                                        // sound. Both counts positive gives 3 (reload both tables,
-                                        // siren). Otherwise only unassigned gives 1 and only
-                                        // assigned gives 2. Both zero gives nothing.
+                                        // Both counts positive gives 3 (reload both tables, siren).
+                                        // Otherwise only unassigned gives sound 1 and only assigned
+                                        // sound 2, each reloading the requisitions (1). Both zero
+                                        // gives nothing.
                                         if ((cant_req_asignadas > 0) && (cant_req_sin_asignar > 0))
                                         {
                                             //Hay ambos tipos de requisiciones
@@ -164,7 +165,7 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes
                                         }
                                         else if (cant_req_asignadas > 0)
                                         {
-                                            LlenarBarraRequisiciones(2);
+                                            LlenarBarraRequisiciones(1);
                                             EjecutarSonidos(2);
                                         }
 
@@ -173,7 +174,8 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes
                                         // delays receiving the next datagram.
                                         if (cant_ped_loc > 0)
                                         {
-                                            // y ejecutar sonidos para avisar de pedidos locales Pendientes por atender
+                                            // recargar y ejecutar sonidos para avisar de pedidos locales Pendientes por atender
+                                            LlenarBarraRequisiciones(2);
                                             EjecutarSonidos(4);
                                         }
                                     }
@@ -184,6 +186,7 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes
                                 }
                                 catch (Exception err)
                                 {
+                                    if (Mi_conexion != null) Mi_conexion.Close();
                                     CajasdeMensajes.AvisoError("No se pudo establece la conexion con el servidor de requisiciones." + err.Message);
                                 }
                                 #endregion
@@ -192,6 +195,7 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes
                     }
                     catch (Exception err)
                     {
+                        udpc.Close();
                         CajaDialogo.Error("Error al intentar reproducir los sonidos: Error " + err);
                     }
                 }
@@ -281,9 +285,10 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes
                             }
                             break;
                         // Each recursive call opens a connection of its own. The connection opened
-                        // for option 3 runs no query. Any option other than 1-3 opens and closes a
-                        // connection and loads nothing.
+                        // for option 3 runs no query and is closed first. Any option other than 1-3
+                        // opens and closes a connection and loads nothing.
                         case 3:
+                            psConnection_Encarrilada.Close();
                             LlenarBarraRequisiciones(1);
                             LlenarBarraRequisiciones(2);
                             break;
@@ -589,6 +594,7 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes
                     // the screen closes.
                     frmEntregaReciboPedidosLocales frmEntporEmpleado = new frmEntregaReciboPedidosLocales(psConnection, frm.CodigoEmpleadoSeleccionado, frm.NombreEmpleadoSeleccionado, frm.CantidadProductoEmpleadoSeleccionado, sSucursal, EnumeradoresPedidosLocales.SolicitudTipoDocumento.Prestamo, frmEntregaReciboPedidosLocales.EnumeradorTipoPedidoLocal.TipoEntregaODevolucion.Entrega, dsHuellas,UserActual);
                     frmEntporEmpleado.ShowDialog();
+                    frmEntporEmpleado.Dispose();
                     CargarDatos();
                 }
             }
@@ -596,6 +602,7 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes
             {
                 AlertasSistema.Warning("No hay pedido nuevo...");
             }
+            frm.Dispose();
         }
 
         private void cmdRecepcionProducto_Click(object sender, EventArgs e)
@@ -607,6 +614,7 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes
                 {
                     frmEntregaReciboPedidosLocales frmEntporEmpleado = new frmEntregaReciboPedidosLocales(psConnection, frm.CodigoEmpleadoSeleccionado, frm.NombreEmpleadoSeleccionado, frm.CantidadProductoEmpleadoSeleccionado, sSucursal, EnumeradoresPedidosLocales.SolicitudTipoDocumento.Prestamo, frmEntregaReciboPedidosLocales.EnumeradorTipoPedidoLocal.TipoEntregaODevolucion.Devolucion, dsHuellas,UserActual);
                     frmEntporEmpleado.ShowDialog();
+                    frmEntporEmpleado.Dispose();
                     CargarDatos();
                 }
             }
@@ -614,6 +622,7 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes
             {
                 AlertasSistema.Warning("No hay producto pendiente de entregar...");
             }
+            frm.Dispose();
 
 
 

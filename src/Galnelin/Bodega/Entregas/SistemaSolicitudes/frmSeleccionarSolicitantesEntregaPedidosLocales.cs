@@ -47,27 +47,32 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes
 
             PgSqlDataReader rdrLector = CmdCargos.ExecuteReader();
 
-            while (rdrLector.Read())
+            try
             {
-                cEmpleadoSeleccionado myControl = new cEmpleadoSeleccionado();
+                while (rdrLector.Read())
+                {
+                    cEmpleadoSeleccionado myControl = new cEmpleadoSeleccionado();
 
-                // Columns are read by position: code, name, then item count, matching the select
-                // list order.
-                myControl.CodigoEmpleado = rdrLector.GetString(0); 
-                myControl.NombreEmpleado = rdrLector.GetString(1); 
-                myControl.CantidadItems = rdrLector.GetInt32(2);
-                myControl.ControlDataBind();
+                    // Columns are read by position: code, name, then item count, matching the select
+                    // list order.
+                    myControl.CodigoEmpleado = rdrLector.GetString(0); 
+                    myControl.NombreEmpleado = rdrLector.GetString(1); 
+                    myControl.CantidadItems = rdrLector.GetInt32(2);
+                    myControl.ControlDataBind();
 
-                UltraTile uTile1 = new UltraTile(myControl.NombreEmpleado);
-                uTile1.Control = myControl;
+                    UltraTile uTile1 = new UltraTile(myControl.NombreEmpleado);
+                    uTile1.Control = myControl;
 
-                // Every tile shares one handler; the sender tells which employee was clicked.
-                myControl.EmpleadoSeleccionado += new EventHandler(ClicEnEmpleado);                
+                    // Every tile shares one handler; the sender tells which employee was clicked.
+                    myControl.EmpleadoSeleccionado += new EventHandler(ClicEnEmpleado);                
 
-                uTilePanel.Tiles.Add(uTile1);
+                    uTilePanel.Tiles.Add(uTile1);
+                }
             }
-
-            rdrLector.Close();
+            finally
+            {
+                rdrLector.Close();
+            }
             return true;
         }
 
