@@ -224,7 +224,7 @@ SELECT v, v FROM unnest(ARRAY[
     'frmIngresoSalariosAdicionales', 'frmIngresoTransferenciasAutomatico', 'frmIngresoTransferenciasResurtido',
     'frmIngresoVendedores', 'frmInhabilitacionClientes', 'frmInhabilitacionClientesCredito',
     'frmInhabilitacionMecanicos', 'frmInhabilitacionProductos', 'frmInhabilitacionVendedores', 'frmInspeccion',
-    'frmInspeccionMantenimiento', 'frmJefes', 'frmMantenimientoCatalogo', 'frmMantenimientoCategoria',
+    'frmInspeccionMantenimiento', 'frmJefes', 'frmLibroOperaciondeDiario', 'frmMantenimientoCatalogo', 'frmMantenimientoCategoria',
     'frmMantenimientoCategoriaSucursal', 'frmMantenimientoCierreDia', 'frmMantenimientoCiudad', 'frmMantenimientoClase',
     'frmMantenimientoClaseSucursal', 'frmMantenimientoCodigo', 'frmMantenimientoCodigosBarra',
     'frmMantenimientoCodigosBarraOEM', 'frmMantenimientoComprobantesISR', 'frmMantenimientoCondicionDesgaste',

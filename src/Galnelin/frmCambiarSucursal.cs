@@ -300,10 +300,9 @@ namespace Galnelin
 		{
 			Devart.Data.PostgreSql.PgSqlCommand psc = new Devart.Data.PostgreSql.PgSqlCommand("select activa from localidades where sucursal = :suc", pscConnection);
 			psc.Parameters.Add("suc", Devart.Data.PostgreSql.PgSqlType.VarChar).Value = cbxCodigoNuevo.Text.Trim();
-			// Only an active branch closes the dialog; for an inactive one the dialog stays open.
-			// The scalar is cast straight to bool, so it relies on the query returning exactly one
-			// non-null value.
-			if ((bool) psc.ExecuteScalar())
+			// Only an active branch closes the dialog; for an inactive one, or a code with no branch,
+			// the dialog stays open.
+			if (System.Convert.ToBoolean(psc.ExecuteScalar()))
 			{
 				this.DialogResult = System.Windows.Forms.DialogResult.OK;
 			}

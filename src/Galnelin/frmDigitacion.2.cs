@@ -145,6 +145,7 @@ namespace Galnelin
                         // A missing database user reopens the whole load from the login dialog
                         // instead of continuing; the return stops this call from running on with
                         // the rejected login once the nested call finishes.
+                        login.Dispose();
                         frmDigitacion_Load(sender, e);
                         return;
                     }
@@ -161,6 +162,7 @@ namespace Galnelin
                         // As with a missing user, an empty password for the database user sends
                         // the flow back to the login dialog, and the return keeps the outer call
                         // from continuing.
+                        login.Dispose();
                         frmDigitacion_Load(sender, e);
                         return;								
                     }
@@ -228,6 +230,7 @@ namespace Galnelin
                         // Any PgSqlException while opening, registering or reading the lock
                         // settings restarts the load from the login dialog, so the form never runs
                         // with a connection that failed to open.
+                        login.Dispose();
                         frmDigitacion_Load(sender, e);
                         return;
                     }
@@ -361,6 +364,7 @@ namespace Galnelin
 				catch{}
                 BeginInvoke(new MethodInvoker(Close));
             }
+            login.Dispose();
         }
         private bool EsteUsuarioPuedeVerFusible()
         {
@@ -526,9 +530,10 @@ namespace Galnelin
             PgSqlCommand Cmd = new PgSqlCommand(@"select numerorequisicion, (select nombrecorto from localidades where sucursal = sucursalsolicitante) as ""Sucursal Solicitante"", fechasolicitada as ""Fecha Solicitada"",estado from public.requisiciones where (sucursalsolicitada =  :sucursal and (estado = '1' or  estado = '2')) order by numerorequisicion desc",
                 pscConnection_principal);
             Cmd.Parameters.Add("sucursal", PgSqlType.VarChar).Value = sSucursal;
+            PgSqlDataReader Lector = null;
             try
             {
-                PgSqlDataReader Lector = Cmd.ExecuteReader();
+                Lector = Cmd.ExecuteReader();
                 while (Lector.Read())
                 {
                     Infragistics.Win.UltraWinExplorerBar.UltraExplorerBarItem Item = new UltraExplorerBarItem();
@@ -553,11 +558,14 @@ namespace Galnelin
                     }
                     ExplorerRequisiciones.Groups[0].Items.Add(Item);
                 }
-                Lector.Close();
             }
             catch (PgSqlException E)
             {
                 Galnelin.Bodega.AlertasSistema.Error(E.Message);
+            }
+            finally
+            {
+                if (Lector != null) Lector.Close();
             }
         }
         /// <summary>

@@ -162,6 +162,7 @@ case "Mantenimiento de Expertos":
         conection.Password = pscConnection.Password;
         conection.Open();
         forma = new Galnelin.Core.ClasificacionClientes.frmMantenimientoClientesExpertos(pscConnection);
+        conection.Close();
     }
     else
     {
@@ -962,6 +963,7 @@ case "Dashboard Mercadeo":
                         PgSqlConnection Db_conexion = new PgSqlConnection(ConectionStringAdvance);
                         Db_conexion.Open();
                         forma = new AnalisisInformacion.frmMainDashboardsGerentesTienda(pscConnection, true, pscConnection.UserId);
+                        Db_conexion.Close();
                     }
                     else
                     {
@@ -1001,6 +1003,7 @@ case "Inventario Basado en Devoluciones":
                         PgSqlConnection Db_conexion = new PgSqlConnection(ConectionStringAdvance);
                         Db_conexion.Open();
                         forma = new Bodega.Toma_Inventario_basado_Devoluciones.frmGenerarTomaInventarioBasadoDevoluciones(pscConnection, sSucursal.Trim());
+                        Db_conexion.Close();
                     }
                     else { forma = null; error_control = true; name_form = "Inventario Basado en Devoluciones"; }
                     break;
@@ -1019,6 +1022,7 @@ case "Exportar Reportes de Inventario":
                         PgSqlConnection Db_conexion = new PgSqlConnection(ConectionStringAdvance);
                         Db_conexion.Open();
                         forma = new Core.frmExportarReporteInventarioSucursal(pscConnection, sSucursal.Trim());
+                        Db_conexion.Close();
                     }
                     else { forma = null; error_control = true; name_form = "Exportar Reportes de Inventario"; }
                     break;
@@ -1046,6 +1050,7 @@ case "Consulta Aportaciones":
                         PgSqlConnection Db_conexion = new PgSqlConnection(ConectionStringAdvance);
                         Db_conexion.Open();
                         forma = new global::Bodega.frmConsultaAportaciones(pscConnection, sSucursal);
+                        Db_conexion.Close();
                     }
                     else { forma = null; error_control = true; name_form = "Consulta Aportaciones"; }
                     break;
@@ -1073,6 +1078,7 @@ case "Consulta Aportaciones":
                         PgSqlConnection Db_conexion = new PgSqlConnection(ConectionStringAdvance);
                         Db_conexion.Open();
                         forma = new Galnelin.Reportes.Lealtad.frmEstadoDeCuentaMisPuntosLocal(pscConnection, sSucursal);
+                        Db_conexion.Close();
                     }
                     else { forma = null; error_control = true; name_form = "Estado de Cuenta"; }
                     break;
@@ -1644,6 +1650,7 @@ case "Consulta Detallada de Deducciones Empleados":
                         conection.Password = pscConnection.Password;
                         conection.Open();
                         forma = new Galnelin.Bodega.V2.OrdenCompra.frmOrdenCompraProForma(pscConnection, sSucursal, sUser, UserLoginStatus);
+                        conection.Close();
                     }
                     else { forma = null; error_control = true; name_form = "frmOrdenCompraProForma"; }
                     break;
@@ -1900,7 +1907,7 @@ case "Consulta Detallada de Deducciones Empleados":
                     else { forma = null; error_control = true; name_form = "frmSaldosPlanilla"; }
                     break;
                 case "Operaciones de Diario":
-                    if (permisos.VerificarPermisosDeVentana("frmMantenimientoPermisosUsersVentana", sUser))
+                    if (permisos.VerificarPermisosDeVentana("frmLibroOperaciondeDiario", sUser))
                     {
                         forma = new Galnelin.CuentasxCobrar.frmLibroOperaciondeDiario(pscConnection);
                     }
@@ -2856,7 +2863,6 @@ case "Utilidades Por Cliente":
                     }
                     else 
                     { forma = null; error_control = true; name_form = "frmVentasUtilidadesPorVendedor"; }
-                        forma = new Galnelin.Reportes.frmReporte_Vendedor(pscConnection);
                     break;
                 case "MantenimientodeFacturas": if (permisos.VerificarPermisosDeVentana("frmMantenimientoFacturas", sUser)) { forma = new Galnelin.Bodega.frmMantenimientoFacturas(pscConnection); } else { forma = null; error_control = true; name_form = "frmMantenimientoFacturas"; }  break;
                 case "DescontabilizarPartidas": if (permisos.VerificarPermisosDeVentana("frmDescontabilizarPartida", sUser)) { forma = new Galnelin.Bodega.frmDescontabilizarPartida(pscConnection); } else { forma = null; error_control = true; name_form = "frmDescontabilizarPartida"; }  break;

@@ -241,6 +241,7 @@ namespace Galnelin
                                 {
                                     newForm = new TeleMarketing.Formularios.frmConsultaDiarioCitas(pscConnection, sSucursal, fLogin.CodigoEmpleadoVendedorSeleccionado, fLogin.CodigoVendedorSeleccionado);
                                 }
+                                fLogin.Dispose();
                             }
                             else
                             {
@@ -253,10 +254,13 @@ namespace Galnelin
                             {
                                 newForm = new Bodega.Entregas.frmEntregas(pscConnection, sSucursal, UserLoginStatus);
                                 // The form is fully constructed before this flag is read. When the
-                                // flag is set the instance is dropped and not shown, so anything
+                                // flag is set the instance is disposed and not shown, so anything
                                 // its constructor did has already happened.
                                 if (((Bodega.Entregas.frmEntregas)newForm).V_DeshabilitarVentana)
+                                {
+                                    newForm.Dispose();
                                     newForm = null;
+                                }
                             }
                             else
                             {

@@ -62,9 +62,10 @@ namespace Galnelin
                 oSearchCommand.Parameters.Add( "suc" , PgSqlType.VarChar ).Value = sSucursal;
                 oSearchCommand.Parameters.Add( "vendedor" , PgSqlType.VarChar ).Value = UserLoginStatus.EmpleadoObj.CodigoVendedor.Trim() ;
 
+                PgSqlDataReader oDataReader = null;
                 try
                 {
-                    PgSqlDataReader oDataReader = oSearchCommand.ExecuteReader();
+                    oDataReader = oSearchCommand.ExecuteReader();
                     while ( oDataReader.Read() )
                     {
 
@@ -145,8 +146,9 @@ namespace Galnelin
                     }
                     oDataReader.Close();
                 }
-                catch ( PgSqlException exp )
+                catch ( Exception exp )
                 {
+                    if ( oDataReader != null ) oDataReader.Close();
                     AlertasSistema.Error( exp.Message );
                 }
 
@@ -155,9 +157,10 @@ namespace Galnelin
                 PgSqlCommand oSearchCommand2a = new PgSqlCommand( "SELECT * FROM taller.function3(:sucursal) " , pscConnection_principal );
                 oSearchCommand2a.Parameters.Add( "sucursal" , PgSqlType.Char ).Value = this.sSucursal;
 
+                PgSqlDataReader oDataReader2 = null;
                 try
                 {
-                    PgSqlDataReader oDataReader2 = oSearchCommand2a.ExecuteReader();
+                    oDataReader2 = oSearchCommand2a.ExecuteReader();
                     while ( oDataReader2.Read() )
                     {
 
@@ -173,8 +176,9 @@ namespace Galnelin
                     }
                     oDataReader2.Close();
                 }
-                catch ( PgSqlException exp )
+                catch ( Exception exp )
                 {
+                    if ( oDataReader2 != null ) oDataReader2.Close();
                     AlertasSistema.Error( exp.Message );
                     // Any statement added after this block would be skipped when the manual cone
                     // query fails.
@@ -190,9 +194,10 @@ namespace Galnelin
                 PgSqlCommand oSearchCommand = new PgSqlCommand( "select \r\n\t                        conito,\r\n                            estado,\r\n                            ordentrabajoid,\r\n                            clienteid,\r\n                            vehiculoid,\r\n                            descripcionvehiculo,\r\n                            vendedor,\r\n                            nombre,\r\n                            tipocono,\r\n                            fechacreacion\r\n                        from taller.sp_devuelve_listado_conos(:suc)" , pscConnection_principal );
                 oSearchCommand.Parameters.Add( "suc" , PgSqlType.VarChar ).Value = sSucursal;
 
+                PgSqlDataReader oDataReader = null;
                 try
                 {
-                    PgSqlDataReader oDataReader = oSearchCommand.ExecuteReader();
+                    oDataReader = oSearchCommand.ExecuteReader();
                     while ( oDataReader.Read() )
                     {
 
@@ -264,17 +269,19 @@ namespace Galnelin
                     }
                     oDataReader.Close();
                 }
-                catch ( PgSqlException exp )
+                catch ( Exception exp )
                 {
+                    if ( oDataReader != null ) oDataReader.Close();
                     AlertasSistema.Error( exp.Message );
                 }
 
                 PgSqlCommand oSearchCommand2 = new PgSqlCommand( "SELECT * FROM taller.function3(:sucursal) " , pscConnection_principal );
                 oSearchCommand2.Parameters.Add( "sucursal" , PgSqlType.Char ).Value = this.sSucursal;
 
+                PgSqlDataReader oDataReader2 = null;
                 try
                 {
-                    PgSqlDataReader oDataReader2 = oSearchCommand2.ExecuteReader();
+                    oDataReader2 = oSearchCommand2.ExecuteReader();
                     while ( oDataReader2.Read() )
                     {
 
@@ -288,8 +295,9 @@ namespace Galnelin
                     }
                     oDataReader2.Close();
                 }
-                catch ( PgSqlException exp )
+                catch ( Exception exp )
                 {
+                    if ( oDataReader2 != null ) oDataReader2.Close();
                     AlertasSistema.Error( exp.Message );
                     return;
                 }
@@ -351,8 +359,8 @@ namespace Galnelin
                                         {
                                             // A key that is not a number makes Convert throw. The
                                             // catch below then opens the release dialog as well,
-                                            // so non-numeric keys such as manual cones end up
-                                            // there.
+                                            // so non-numeric keys end up there; any other error
+                                            // goes on to the caller.
                                             if ( Convert.ToInt32( e.Item.Key ) > 100 )
                                             {
                                                 string Ventana = "Orden de Trabajo";
@@ -427,7 +435,7 @@ namespace Galnelin
                                                 }
                                             }
                                         }
-                                        catch ( Exception exp )
+                                        catch ( FormatException exp )
                                         {
                                             string Ventana = "Liberar Cono de Taller";
                                             if (Permisos.VerificarPermisosDeVentana(Ventana, pscConnection.UserId))
@@ -506,15 +514,16 @@ namespace Galnelin
                             try
                             {
                                 // The key is written into txtClave after Show, and then txtclave()
-                                // loads the requisition for that code. Any exception is swallowed
-                                // and the form stays open as far as it got.
+                                // loads the requisition for that code. Any exception is shown and
+                                // the form stays open as far as it got.
                                 frmtransferenciaRequisicion frmCR = new frmtransferenciaRequisicion(this.pscConnection_principal, this.sSucursal, this.sUser);
                                 frmCR.Show();
                                 frmCR.txtClave.Text = xParam.ToString();
                                 frmCR.txtclave();
                             }
-                            catch (Exception)
+                            catch (Exception ex)
                             {
+                                AlertasSistema.Error(ex.Message);
                             }
                         }
                         else
@@ -786,6 +795,7 @@ namespace Galnelin
                 {
                     oLista.Add(oDataReader.GetInt32(0));
                 }
+                oDataReader.Close();
 
                 // The list is created above and is never null, so this only checks for that. An
                 // empty result simply opens no report.

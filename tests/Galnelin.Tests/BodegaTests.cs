@@ -287,6 +287,7 @@ namespace Galnelin.Tests
         public void Rechazos_DelCambioDeSucursal()
         {
             var frm = new frmCambiarSucursal(Conexion(), "1");
+            Assert.Equal(new[] { "Esta Sucursal Esta Inhabilitada" }, Modals.Run(() => Ejecutar(frm, "cmdCambiar_Click", frm, EventArgs.Empty)));
             var codigo = Campo<UltraCombo>(frm, "cbxCodigoNuevo");
             codigo.Value = "9";
             Assert.False(Campo<UltraButton>(frm, "cmdCambiar").Enabled);

@@ -204,6 +204,19 @@ namespace Galnelin.Tests
         }
 
         [Fact]
+        public void Menu_OperacionesDeDiario_AbreConElPermisoDeSuVentana()
+        {
+            var main = Abrir("sinpermiso");
+            try
+            {
+                Db.Scalar("insert into public.ventanas_usuarios_permisos values ('m_sinpermiso', 'frmLibroOperaciondeDiario', true)");
+                Assert.Empty(Clic(main, "Operaciones de Diario"));
+                Assert.Contains(main.MdiChildren, f => f is Galnelin.CuentasxCobrar.frmLibroOperaciondeDiario);
+            }
+            finally { Cerrar(main); }
+        }
+
+        [Fact]
         public void Menu_CadaHerramientaTieneSuTexto()
         {
             var main = new frmDigitacion();
