@@ -244,7 +244,7 @@ namespace Galnelin
         private DialogResult ShowThreadExceptionDialog(Exception ex)
         {
             return MessageBox.Show("Excepcion no manejada:\n\n" + ex.Message + "\n\n"
-                        + ex.GetType() + "\n\nTraza:\n" + ex.StackTrace, "Error de aplicacion", MessageBoxButtons.AbortRetryIgnore, MessageBoxIcon.Exclamation);
+                        + ex.GetType() + "\n\nTraza:\n" + ex.StackTrace, "Error de aplicacion", MessageBoxButtons.AbortRetryIgnore, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button3);
         }
     }
 }

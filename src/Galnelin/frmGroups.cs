@@ -56,8 +56,17 @@ namespace Galnelin
 			cpPool = ConnectionPool.InstanceOf(sConnectionString);
 			pscConnection = cpPool.Open();
 			UsingPool = true;
-			CargarGrupos();
-			CargarTablas();
+			try
+			{
+				CargarGrupos();
+				CargarTablas();
+			}
+			catch
+			{
+				// The form is never built, so Dispose will not hand the connection back.
+				cpPool.Close(pscConnection);
+				throw;
+			}
 		}
 
 		/// <summary>
@@ -320,12 +329,19 @@ namespace Galnelin
                 sb2.Append("DELETE ");
             }
 
+            if (sb2.Length == 0)
+            {
+                MessageBox.Show("Seleccione al menos un privilegio.", "GALNELIN", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+
             // Only rows whose grant box is checked issue a statement, one command per table.
             foreach (DataRow fila in dsTables.Tables[0].Rows)
             {
                 if ((bool)fila["grant"] == false)
                     continue;
                 
+                sb.Clear();
                 sb.Append("GRANT ");
                 sb.Append(sb2.ToString());
                 sb.Append("ON \"public\".\"");

@@ -504,10 +504,15 @@ namespace Galnelin
 
 		private void cmdModificar_Click(object sender, System.EventArgs e)
 		{
+			if (grdWindows.ActiveRow == null)
+			{
+				AlertasSistema.Error("No hay una ventana seleccionada!");
+				return;
+			}
 			PgSqlCommand comando = new PgSqlCommand("UPDATE permissions_windows SET \"window\" = :newwindow, permission = :permission WHERE \"window\" = :window;", pscConnection);
 			comando.Parameters.Add("newwindow", PgSqlType.VarChar).Value = txtForm.Text;
 			// Matches on the row's current name, trimmed, so a rename takes effect while the key
-			// stays the old value. Needs an active row; ActiveRow is dereferenced without a check.
+			// stays the old value.
 			comando.Parameters.Add("window", PgSqlType.VarChar).Value = grdWindows.ActiveRow.Cells["window"].Text.Trim();
 			comando.Parameters.Add("permission", PgSqlType.VarChar).Value = ComponerPermisos();
 

@@ -100,7 +100,7 @@ namespace LorreLix
 
 		/// <summary>
 		/// Loads every authorization row for all branches. Only the usuarios table is filtered. A
-		/// failed fill is ignored and leaves the table empty after the Clear.
+		/// failed fill is told and leaves the table empty after the Clear.
 		/// </summary>
 		void CargarDetallesNivelAutorizacionPorUsuario()
 		{
@@ -112,8 +112,9 @@ namespace LorreLix
 			{
 				myda2.Fill(dsWindows1.autorizaciones);
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				global::Core.Clases.CajaDialogo.CajaDialogo.Error("No se pudo cargar los niveles de autorización!", ex);
 			}
 		}
 
@@ -187,6 +188,7 @@ namespace LorreLix
 					{
 						this.cmbUsuario.Value = ofrmConsulta.sCodigoEmpleado;
 					}
+					ofrmConsulta.Dispose();
 				}
 			}
 		}

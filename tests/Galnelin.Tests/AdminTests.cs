@@ -45,6 +45,14 @@ namespace Galnelin.Tests
             return grid.Controls.OfType<DataGridView>().Single().Rows.Count;
         }
 
+        // A key pressed in the grid, as the keyboard sends it.
+        static string[] Tecla(UltraGrid grid, Keys tecla, params object[] respuestas)
+        {
+            Application.DoEvents();
+            var vista = grid.Controls.OfType<DataGridView>().Single();
+            return Modals.Run(() => Ejecutar(vista, "ProcessCmdKey", new Message(), tecla), respuestas).ToArray();
+        }
+
         static void Seleccionar(UltraGrid grid, UltraGridRow fila)
         {
             Application.DoEvents();
@@ -225,6 +233,9 @@ namespace Galnelin.Tests
                 Assert.Equal("Prueba dos", Db.Scalar("select alias from ventanas_sistema where nombreventana = 'frmPrueba'"));
 
                 Seleccionar(grid, Fila(grid, "nombreventana", "frmPrueba"));
+                Assert.Equal(new[] { "Desea eliminar las filas seleccionadas?" }, Tecla(grid, Keys.Delete, DialogResult.No));
+                Assert.NotNull(Fila(grid, "nombreventana", "frmPrueba"));
+                Seleccionar(grid, Fila(grid, "nombreventana", "frmPrueba"));
                 Assert.Equal(new[] { "Esta seguro de borrar las filas seleccionados?" }, Clic(frm, "cmdEliminar_Click", DialogResult.Yes));
                 Assert.Equal(0L, Db.Scalar("select count(*) from ventanas_sistema where nombreventana = 'frmPrueba'"));
                 Assert.Null(Fila(grid, "nombreventana", "frmPrueba"));
@@ -266,6 +277,7 @@ namespace Galnelin.Tests
             Campo<UltraCombo>(frm, "cbxUsuario").Value = "tgrant";
             Fila(grid, "tablename", "ventanas_sistema").Cells["grant"].Value = true;
             Fila(grid, "tablename", "autorizaciones_niveles").Cells["grant"].Value = true;
+            Assert.Equal(new[] { "Seleccione al menos un privilegio." }, Clic(frm, "cmdGrant_Click"));
             Campo<UltraCheckEditor>(frm, "chkSelect").Checked = true;
             Campo<UltraCheckEditor>(frm, "chkInsert").Checked = true;
             Clic(frm, "cmdGrant_Click");
@@ -333,6 +345,17 @@ namespace Galnelin.Tests
             grid = Campo<UltraGrid>(new frmMantenimientoUsuarios(Admin()), "grdUsuarios");
             Assert.Equal(new[] { "Debe ingresar una contraseña, no se aceptan contraseñas vacias!" }, Poner(grid.Rows.TemplateAddRow.Cells["username"], "tsinclave"));
             Assert.Null(Rol("rolname", "tsinclave"));
+
+            // the Delete key asks, and No keeps the user on the list
+            using (var otro = new frmMantenimientoUsuarios(Admin()))
+            {
+                otro.Show();
+                grid = Campo<UltraGrid>(otro, "grdUsuarios");
+                grid.ActiveRow = Fila(grid, "username", "jperez");
+                Seleccionar(grid, grid.ActiveRow);
+                Assert.Equal(new[] { "Esta seguro de borrar el usuario seleccionado?" }, Tecla(grid, Keys.Delete, DialogResult.No));
+                Assert.NotNull(Fila(grid, "username", "jperez"));
+            }
         }
 
         [Fact]
@@ -345,6 +368,14 @@ namespace Galnelin.Tests
             Assert.Equal(new[] { "Esta seguro de guardar este nuevo grupo?" }, Poner(grid.Rows.TemplateAddRow.Cells["groname"], "tno", DialogResult.No));
             Assert.Null(Rol("rolname", "tno"));
             Assert.Equal(new[] { "Ingrese un nombre unico de grupo!" }, Poner(Fila(grid, "groname", "tdoble").Cells["groname"], DBNull.Value));
+
+            // the Delete key asks, and No keeps the group on the list
+            frm.Show();
+            grid.ActiveRow = Fila(grid, "groname", "tdoble");
+            Seleccionar(grid, grid.ActiveRow);
+            Assert.Equal(new[] { "Esta seguro de borrar el grupo seleccionado?" }, Tecla(grid, Keys.Delete, DialogResult.No));
+            Assert.NotNull(Fila(grid, "groname", "tdoble"));
+            frm.Close();
         }
 
         [Fact]
@@ -363,6 +394,17 @@ namespace Galnelin.Tests
             var id = Db.Scalar("select usesysid::int from pg_user where usename = 'trech1'");
             Assert.Equal(new[] { "Este usuario ya pertenece al grupo trechazo!" }, Poner(miembros.Rows.TemplateAddRow.Cells["usesysid"], id));
             Assert.Equal(new[] { "El 999999 no existe!" }, Poner(miembros.Rows.TemplateAddRow.Cells["usesysid"], 999999));
+
+            // the Delete key asks, and No keeps the member on the list
+            frm.Show();
+            Application.DoEvents();
+            grupos.ActiveRow = Fila(grupos, "groname", "trechazo");
+            var miembro = Fila(miembros, "usesysid", Convert.ToString(id));
+            miembros.ActiveRow = miembro;
+            Seleccionar(miembros, miembro);
+            Assert.Equal(new[] { "Esta seguro de remover a trech1 del grupo de trechazo?" }, Tecla(miembros, Keys.Delete, DialogResult.No));
+            Assert.NotNull(Fila(miembros, "usesysid", Convert.ToString(id)));
+            frm.Close();
         }
 
         [Fact]
@@ -385,6 +427,7 @@ namespace Galnelin.Tests
         {
             Db.Scalar("insert into permissions_windows values ('frmDoble', '10000000'), ('frmMal', '101')");
             var frm = new frmMantenimientoFormas(Admin());
+            Assert.Equal(new[] { "No hay una ventana seleccionada!" }, Clic(frm, "cmdModificar_Click"));
             Campo<UltraTextEditor>(frm, "txtForm").Text = "frmDoble";
             Assert.StartsWith("Error: ", Assert.Single(Clic(frm, "cmdAgregar_Click")));
             var grid = Campo<UltraGrid>(frm, "grdWindows");

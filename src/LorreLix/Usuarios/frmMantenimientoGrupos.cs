@@ -198,9 +198,9 @@ namespace LorreLix.Usuarios
 
 		private void grdUsuarios_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			// Every key pressed in the grid is marked handled. Return leaves edit mode, which
-			// commits the cell and runs BeforeCellUpdate.
-			e.Handled = true ;
+			// Return leaves edit mode, which commits the cell and runs BeforeCellUpdate; F12
+			// closes. Other keys go on to the grid.
+			e.Handled = (e.KeyCode == System.Windows.Forms.Keys.Return || e.KeyCode == System.Windows.Forms.Keys.F12);
 			if (e.KeyCode == System.Windows.Forms.Keys.Return )
 			{
 				grdUsuarios.PerformAction(UltraGridAction.ExitEditMode );
@@ -222,8 +222,9 @@ namespace LorreLix.Usuarios
 		private void grdUsuarios_BeforeRowsDeleted(object sender, Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventArgs e)
 		{
 			// The grid's own delete prompt is turned off because BorrarFilaActual asks its own
-			// question.
+			// question, deletes the group and reloads the list; the grid itself deletes nothing.
 			e.DisplayPromptMsg = false;
+			e.Cancel = true;
 			this.BorrarFilaActual(sender, e);
 		}
 

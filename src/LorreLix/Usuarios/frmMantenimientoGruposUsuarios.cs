@@ -159,8 +159,10 @@ namespace LorreLix.Usuarios
 
         private void grdUsuarios_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e)
         {
-            // The grid's own prompt is turned off because BorrarFilaActual asks its own question.
+            // The grid's own prompt is turned off because BorrarFilaActual asks its own question,
+            // removes the member and reloads the list; the grid itself deletes nothing.
             e.DisplayPromptMsg = false;
+            e.Cancel = true;
             BorrarFilaActual(sender, e);
         }
 
@@ -213,11 +215,12 @@ namespace LorreLix.Usuarios
             object oLista = null;
             try
             {
-                // Any query failure leaves oLista null, which shows an empty member list.
+                // Any query failure is told and leaves oLista null, which shows an empty member list.
                 oLista = cmd.ExecuteScalar();
             }
-            catch
+            catch (Exception ex)
             {
+                CajaDialogo.Mostrar("No se pudo cargar los usuarios del grupo!!\nMensaje: " + ex.Message, MessageBoxIcon.Warning);
             }
             dtUsuarios.Clear();
             DataTable dtLista = new DataTable("dtUsuarios");
@@ -271,9 +274,9 @@ namespace LorreLix.Usuarios
 
         private void grdUsuarios_KeyDown(object sender, KeyEventArgs e)
         {
-            // Every key is marked handled here; Return leaves edit mode, which commits the cell
-            // and raises BeforeCellUpdate.
-            e.Handled = true;
+            // Return leaves edit mode, which commits the cell and raises BeforeCellUpdate; F12
+            // closes. Other keys go on to the grid.
+            e.Handled = (e.KeyCode == Keys.Return || e.KeyCode == Keys.F12);
             if (e.KeyCode == Keys.Return)
             {
                 this.grdUsuarios.PerformAction(UltraGridAction.ExitEditMode);

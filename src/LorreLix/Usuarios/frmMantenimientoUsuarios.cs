@@ -72,13 +72,11 @@ namespace LorreLix.Usuarios
         }
         private void cmdAnterior_Click(object sender, System.EventArgs e)
         {
-            // This jumps to the first row in the band, not one row back.
-            grdUsuarios.PerformAction(UltraGridAction.FirstRowInBand);
+            grdUsuarios.PerformAction(UltraGridAction.AboveRow);
         }
         private void cmdSiguiente_Click(object sender, System.EventArgs e)
         {
-            // This jumps to the last row in the band, not one row forward.
-            grdUsuarios.PerformAction(UltraGridAction.LastRowInBand);
+            grdUsuarios.PerformAction(UltraGridAction.BelowRow);
         }
         private void cmdEliminar_Click(object sender, System.EventArgs e)
         {
@@ -152,8 +150,8 @@ namespace LorreLix.Usuarios
             {
                 Close();
             }
-            // Every key reaching the grid is marked handled, not only Enter and F12.
-            e.Handled = true;
+            // Only Enter and F12 are handled here; other keys go on to the grid.
+            e.Handled = (e.KeyCode == Keys.Return || e.KeyCode == Keys.F12);
         }
 
 
@@ -283,8 +281,9 @@ namespace LorreLix.Usuarios
         private void grdUsuarios_BeforeRowsDeleted(object sender, Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventArgs e)
         {
             // The grid's own delete prompt is turned off because BorrarFilaActual asks its own
-            // Yes/No question.
+            // Yes/No question, deletes the user and reloads the list; the grid itself deletes nothing.
             e.DisplayPromptMsg = false;
+            e.Cancel = true;
             BorrarFilaActual(sender, e);
         }
 

@@ -277,8 +277,8 @@ namespace LorreLix.Usuarios.Permisos
 
         private void grdVentanas_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            // Every key is marked handled before the switch, not only Enter, F2 and F12.
-            e.Handled = true;
+            // Enter, F2 and F12 are handled here; other keys go on to the grid.
+            e.Handled = (e.KeyCode == System.Windows.Forms.Keys.Enter || e.KeyCode == System.Windows.Forms.Keys.F2 || e.KeyCode == System.Windows.Forms.Keys.F12);
             switch (e.KeyCode)
             {
 

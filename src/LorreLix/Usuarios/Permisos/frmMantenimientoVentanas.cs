@@ -259,8 +259,10 @@ namespace LorreLix.Usuarios.Permisos
 
         private void grdVentanas_BeforeRowsDeleted(object sender, Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventArgs e)
         {
-            // Turns off the grid's built-in prompt so only this question is asked.
+            // Turns off the grid's built-in prompt so only this question is asked. The rows are
+            // deleted here and the list reloaded, so the grid itself deletes nothing.
             e.DisplayPromptMsg = false;
+            e.Cancel = true;
             if ( e.Rows.Length > 0 )
                 if (CajaDialogo.Question("Desea eliminar las filas seleccionadas?" ) == DialogResult.Yes )
                 {
@@ -289,12 +291,12 @@ namespace LorreLix.Usuarios.Permisos
         }
 
         /// <summary>
-        /// Marks every key as handled. Enter moves to the next cell the way Tab does, and F12
-        /// closes the form.
+        /// Enter moves to the next cell the way Tab does, and F12 closes the form; other keys go
+        /// on to the grid.
         /// </summary>
         private void grdVentanas_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            e.Handled = true ;
+            e.Handled = ( e.KeyCode == Keys.Return || e.KeyCode == Keys.F12 );
             switch ( e.KeyCode )
             {
                 case Keys.Return: 
