@@ -191,25 +191,15 @@ namespace Galnelin.Tests
         }
 
         [Fact]
-        public void Menu_PermisoDeUnGrupoDelUsuario_Abre()
+        public void Menu_PermisoDelUsuarioODeUnGrupoSuyo_Abre()
         {
             var main = Abrir("sinpermiso");
             try
             {
-                Db.Scalar("create role m_grupo_ventanas; grant m_grupo_ventanas to m_sinpermiso; insert into public.ventanas_usuarios_permisos values ('m_grupo_ventanas', 'frmClaveCosto', true)");
+                Db.Scalar("create role m_grupo_ventanas; grant m_grupo_ventanas to m_sinpermiso; insert into public.ventanas_usuarios_permisos values ('m_grupo_ventanas', 'frmClaveCosto', true), ('m_sinpermiso', 'frmLibroOperaciondeDiario', true)");
                 Assert.Empty(Clic(main, "m_Maestros_ClaveCosto"));
                 Assert.Contains(main.MdiChildren, f => f is Galnelin.Bodega.frmClaveCosto);
-            }
-            finally { Cerrar(main); }
-        }
-
-        [Fact]
-        public void Menu_OperacionesDeDiario_AbreConElPermisoDeSuVentana()
-        {
-            var main = Abrir("sinpermiso");
-            try
-            {
-                Db.Scalar("insert into public.ventanas_usuarios_permisos values ('m_sinpermiso', 'frmLibroOperaciondeDiario', true)");
+                // the journal book asks for its own window
                 Assert.Empty(Clic(main, "Operaciones de Diario"));
                 Assert.Contains(main.MdiChildren, f => f is Galnelin.CuentasxCobrar.frmLibroOperaciondeDiario);
             }
