@@ -331,7 +331,7 @@ namespace Galnelin
 
             if (sb2.Length == 0)
             {
-                MessageBox.Show("Seleccione al menos un privilegio.", "GALNELIN", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Bodega.AlertasSistema.Warning("Seleccione al menos un privilegio.");
                 return;
             }
 

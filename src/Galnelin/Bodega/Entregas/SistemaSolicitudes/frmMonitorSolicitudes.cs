@@ -77,8 +77,7 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes
                 {
                     //Traemos  las requisiciones del servidor
                     IPEndPoint ep = new IPEndPoint(IPAddress.Any, ConfiguracionServidor.Puerto_Servicio_Requisicion);
-                    UdpClient udpc;
-                    udpc = new UdpClient(ep);
+                    UdpClient udpc = new UdpClient(ep);
                     try
                     {
 
