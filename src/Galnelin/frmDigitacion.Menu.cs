@@ -18,10 +18,23 @@ using Galnelin.Core;
 using Galnelin.Bodega;
 using LorreLix.Usuarios.Permisos;
 
-namespace Galnelin{public partial class frmDigitacion:System.Windows.Forms.Form{private void utManager_ToolClick(object sender,Infragistics.Win.UltraWinToolbars.ToolClickEventArgs e) {System.Windows.Forms.Form forma=null;System.Boolean error_control=false;System.String name_form="";
+namespace Galnelin
+{
+    public partial class frmDigitacion : System.Windows.Forms.Form
+    {
+        private void utManager_ToolClick(object sender, Infragistics.Win.UltraWinToolbars.ToolClickEventArgs e)
+        {
+            System.Windows.Forms.Form forma = null;
+            System.Boolean error_control = false;
+            System.String name_form = "";
             if (pscConnection == null) { pscConnection = new PgSqlConnection(); pscConnection.ConnectionString = sConnectionString; pscConnection.Password = Password; pscConnection.ConnectionTimeout = 0; pscConnection.Open(); }
             else { if (pscConnection.State != System.Data.ConnectionState.Open) { if (pscConnection.ConnectionString == "") { pscConnection.ConnectionString = sConnectionString; pscConnection.ConnectionTimeout = 0; pscConnection.Password = Password; pscConnection.Open(); } else { pscConnection.Open(); } } }
-PermisosVentana permisos = new PermisosVentana(pscConnection, UserLoginStatus);this.Cursor = System.Windows.Forms.Cursors.AppStarting;try{switch (e.Tool.Key) {
+            PermisosVentana permisos = new PermisosVentana(pscConnection, UserLoginStatus);
+            this.Cursor = System.Windows.Forms.Cursors.AppStarting;
+            try
+            {
+                switch (e.Tool.Key)
+                {
 case "ArchivosPlanos":if(permisos.VerificarPermisosDeVentana("ArchivosPlanos", sUser)) forma=new Galnelin.Core.Planillas.ArchivosPlanos.frmArchivoPlano(pscConnection);else {error_control=true; name_form="ArchivosPlanos"; } break;
 case "Validacion de Depositos Pago Facturas":
     if (permisos.VerificarPermisosDeVentana("Validacion de Depositos Pago Facturas", sUser)) forma = new CuentasxCobrar.FormaPagoDepositoBotonPago.frmBusquedaFacturasFormaPagoDepositoBoton(pscConnection, sSucursal, UserLoginStatus.CodigoEmpleado);
