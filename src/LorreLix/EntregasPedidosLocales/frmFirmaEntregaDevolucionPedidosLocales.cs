@@ -123,12 +123,11 @@ namespace LorreLix.EntregasPedidosLocales
                     case 1:
                         try
                         {
-                            System.Drawing.Bitmap TMPImagen = new Bitmap(path);
-                            imgFotoEmpleadoSolicitante.Image = (System.Drawing.Image)TMPImagen;
+                            imgFotoEmpleadoSolicitante.Image = new Bitmap(path);
                         }
                         catch
                         {
-                            this.imgFotoEmpleadoSolicitante.Image = (System.Drawing.Image)imgFotoEmpleadoSolicitante.DefaultImage;
+                            this.imgFotoEmpleadoSolicitante.Image = imgFotoEmpleadoSolicitante.DefaultImage;
                         }
                         
 
@@ -137,12 +136,11 @@ namespace LorreLix.EntregasPedidosLocales
 
                         try
                         {
-                            System.Drawing.Bitmap TMPImagen = new Bitmap(path);
-                            imgFotoEmpleadoEntregas.Image = (System.Drawing.Image)TMPImagen;
+                            imgFotoEmpleadoEntregas.Image = new Bitmap(path);
                         }
                         catch
                         {
-                            this.imgFotoEmpleadoEntregas.Image = (System.Drawing.Image)imgFotoEmpleadoEntregas.DefaultImage;
+                            this.imgFotoEmpleadoEntregas.Image = imgFotoEmpleadoEntregas.DefaultImage;
                         }
 
                         break;
@@ -155,10 +153,10 @@ namespace LorreLix.EntregasPedidosLocales
                 switch ((int)this.opcion.Value)
                 {
                     case 1:
-                        this.imgFotoEmpleadoSolicitante.Image = (System.Drawing.Image)imgFotoEmpleadoSolicitante.DefaultImage;
+                        this.imgFotoEmpleadoSolicitante.Image = imgFotoEmpleadoSolicitante.DefaultImage;
                         break;
                     case 2:
-                        this.imgFotoEmpleadoEntregas.Image = (System.Drawing.Image)imgFotoEmpleadoEntregas.DefaultImage;
+                        this.imgFotoEmpleadoEntregas.Image = imgFotoEmpleadoEntregas.DefaultImage;
                         break;
                     default:
                         break;
