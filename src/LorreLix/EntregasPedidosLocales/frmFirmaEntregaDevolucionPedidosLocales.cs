@@ -100,15 +100,15 @@ namespace LorreLix.EntregasPedidosLocales
         void RecuperarImagenEmpleado(string pCodigoEmpleado)
         {
             string path = "";
-            Devart.Data.PostgreSql.PgSqlCommand COMANDOo = new Devart.Data.PostgreSql.PgSqlCommand("select directoriofoto from planilla.configuracionciudades where sucursal = :sucursal", psConnection);
-            COMANDOo.Parameters.Add("sucursal", Devart.Data.PostgreSql.PgSqlType.Char).Value = this.sSucursal;
+            Devart.Data.PostgreSql.PgSqlCommand psCommand = new Devart.Data.PostgreSql.PgSqlCommand("select directoriofoto from planilla.configuracionciudades where sucursal = :sucursal", psConnection);
+            psCommand.Parameters.Add("sucursal", Devart.Data.PostgreSql.PgSqlType.Char).Value = this.sSucursal;
             try
             {
                 // The configured directory is joined straight to the code, so it must end in a
                 // separator. For example, "fotos/" and "00123" give "fotos/00123.jpg". If the
                 // query fails, path stays empty, File.Exists returns false and the default image
                 // is shown.
-                path = Convert.ToString(COMANDOo.ExecuteScalar()) + pCodigoEmpleado.Trim() + ".jpg";
+                path = Convert.ToString(psCommand.ExecuteScalar()) + pCodigoEmpleado.Trim() + ".jpg";
             }
             catch (Devart.Data.PostgreSql.PgSqlException ex)
             {
@@ -164,9 +164,9 @@ namespace LorreLix.EntregasPedidosLocales
             }
         }
 
-        private bool ExisteImagen(string directoriofoto)
+        private bool ExisteImagen(string rutaFoto)
         {
-            return System.IO.File.Exists(directoriofoto);
+            return System.IO.File.Exists(rutaFoto);
         }
 
         private void cmdAceptar_Click(object sender, EventArgs e)
@@ -238,7 +238,7 @@ namespace LorreLix.EntregasPedidosLocales
 
         private bool VerificarEmpleadoTieneAutorizacionEntregasPrestamos(string pCodigoEmpleado)
         {
-            bool recuperado = false;
+            bool tieneAutorizacion = false;
             try
             {
                 Devart.Data.PostgreSql.PgSqlCommand Comandos = new Devart.Data.PostgreSql.PgSqlCommand("select * from public.ft_verifica_permiso_codigo_empleado_entrega_prestamo (:p_codigo_empleado, :p_sucursal);", psConnection);
@@ -247,14 +247,14 @@ namespace LorreLix.EntregasPedidosLocales
 
                 // A null result converts to false. Any exception, including a result that cannot
                 // convert, is caught below and also counts as no permission.
-                recuperado = Convert.ToBoolean(Comandos.ExecuteScalar());
+                tieneAutorizacion = Convert.ToBoolean(Comandos.ExecuteScalar());
             }
             catch (Exception ex)
             {
-                recuperado = false;
+                tieneAutorizacion = false;
                 System.Windows.Forms.MessageBox.Show("¡No se pudo recuperar el nivel de autorización del empleado!\n" + ex.Message, "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
-            return recuperado;
+            return tieneAutorizacion;
         }
 
         private void frmFirmaEntregaDevolucionPedidosLocales_Load(object sender, EventArgs e)
@@ -288,15 +288,15 @@ namespace LorreLix.EntregasPedidosLocales
             // employee code.
             if (e.KeyChar == (char)Keys.Enter)
             {
-                    Galnelin.CuentasxCobrar.Clases.Empleado MiCodigoEmpleado = new Galnelin.CuentasxCobrar.Clases.Empleado(psConnection);
-                    MiCodigoEmpleado.CargarDatosEmpleado(txtComando.Text.Trim());
-                    if (MiCodigoEmpleado.Recuperado)
+                    Galnelin.CuentasxCobrar.Clases.Empleado MiEmpleado = new Galnelin.CuentasxCobrar.Clases.Empleado(psConnection);
+                    MiEmpleado.CargarDatosEmpleado(txtComando.Text.Trim());
+                    if (MiEmpleado.Recuperado)
                     {
                         switch (Convert.ToInt32(opcion.Value))
                         {
                             case 1:
-                                txtCodigoEmpleadoSolicitante.Value = MiCodigoEmpleado.Codigoempleado.Trim();
-                                txtNombreEmpleadoSolicitante.Value = MiCodigoEmpleado.Primernombre + " " + MiCodigoEmpleado.Primerapellido;
+                                txtCodigoEmpleadoSolicitante.Value = MiEmpleado.Codigoempleado.Trim();
+                                txtNombreEmpleadoSolicitante.Value = MiEmpleado.Primernombre + " " + MiEmpleado.Primerapellido;
 
                                 RecuperarImagenEmpleado(txtCodigoEmpleadoSolicitante.Value.ToString().Trim());
 
@@ -315,9 +315,9 @@ namespace LorreLix.EntregasPedidosLocales
                                 opcion.Value = 2;
                                 break;
                             case 2:
-                                txtCodigoEmpleadoEntregas.Value = MiCodigoEmpleado.Codigoempleado.Trim();
-                                txtNombreEmpleadoEntregas.Value = MiCodigoEmpleado.Primernombre + " " + MiCodigoEmpleado.Primerapellido;
-                                if (!VerificarEmpleadoTieneAutorizacionEntregasPrestamos(MiCodigoEmpleado.Codigoempleado.Trim()))
+                                txtCodigoEmpleadoEntregas.Value = MiEmpleado.Codigoempleado.Trim();
+                                txtNombreEmpleadoEntregas.Value = MiEmpleado.Primernombre + " " + MiEmpleado.Primerapellido;
+                                if (!VerificarEmpleadoTieneAutorizacionEntregasPrestamos(MiEmpleado.Codigoempleado.Trim()))
                                 {
                                     this.cmdAceptar.Visible = false;
                                     this.txtCodigoEmpleadoEntregas.Value = DBNull.Value;
