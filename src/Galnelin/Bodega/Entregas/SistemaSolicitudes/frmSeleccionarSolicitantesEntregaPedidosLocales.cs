@@ -39,13 +39,13 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes
 
         private bool CargarDatos()
         {
-            PgSqlCommand CmdCargos = new PgSqlCommand(@"select codigoempleado, nombreempleado, cantidadproducto_en_solicitante 
+            PgSqlCommand CmdSolicitantes = new PgSqlCommand(@"select codigoempleado, nombreempleado, cantidadproducto_en_solicitante 
                            from pocketpc.sp_devuelve_solicitantes( :tipodocumento, :sucursal )", psConnection);
 
-            CmdCargos.Parameters.Add("tipodocumento", PgSqlType.Integer).Value = TipoDocumento;
-            CmdCargos.Parameters.Add("sucursal", PgSqlType.VarChar).Value      = sSucursal;
+            CmdSolicitantes.Parameters.Add("tipodocumento", PgSqlType.Integer).Value = TipoDocumento;
+            CmdSolicitantes.Parameters.Add("sucursal", PgSqlType.VarChar).Value      = sSucursal;
 
-            PgSqlDataReader rdrLector = CmdCargos.ExecuteReader();
+            PgSqlDataReader rdrLector = CmdSolicitantes.ExecuteReader();
 
             try
             {
