@@ -85,12 +85,12 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes
                         // Only the request table is filled here; product lines and deliveries load
                         // when a row is expanded.
                         da.Fill(dsDataSolicitudes1.solicitudes);
-                        int i = 0;
+                        int NumeroSolicitudesNuevas = 0;
                         foreach (dsDataSolicitudes.solicitudesRow r in dsDataSolicitudes1.solicitudes.Rows)
                         {
                             if (r.solicitudestado == 1)
                             {
-                                i++;
+                                NumeroSolicitudesNuevas++;
                             }
                             // A difference of 0 means everything delivered came back, so the row
                             // gets the "Liberar" text shown in the button column.
