@@ -343,8 +343,7 @@ namespace Galnelin.Bodega.Entregas.SistemaSolicitudes
 					// field. Only the barcode field triggers it.
 					if (((Control)sender).Name == "txtComando")
 					{
-						CancelEventArgs ceValidating = new CancelEventArgs();
-						this.txtComando_Validating(sender, ceValidating);
+						this.txtComando_Validating(sender, new CancelEventArgs());
 					}
 					break;
 
