@@ -241,7 +241,7 @@ namespace Galnelin
                                 sbBuilder.Append(";Database=");
                                 sbBuilder.Append(ConfigurationSettings.AppSettings["DataBaseName"]);
                                 sConnectionString = sbBuilder.ToString();
-                                sApplicationName = (Environment.MachineName + " - " + oUserLogin.EmpleadoObj.NombreCompleto).ToString();
+                                sApplicationName = Environment.MachineName + " - " + oUserLogin.EmpleadoObj.NombreCompleto;
 
 
                                 StringConexionNormal = sbBuilder.ToString() + "; ApplicationName=" + sApplicationName.Trim() +  Connectin_Parameters;
@@ -301,7 +301,7 @@ namespace Galnelin
                                 sbBuilder.Append(ConfigurationSettings.AppSettings["DataBaseName"]);
                                 sConnectionString = sbBuilder.ToString();
 
-                                sApplicationName = (Environment.MachineName + " - " + oUserLogin.EmpleadoObj.NombreCompleto).ToString();
+                                sApplicationName = Environment.MachineName + " - " + oUserLogin.EmpleadoObj.NombreCompleto;
 
 
                                 StringConexionNormal = sbBuilder.ToString() + ";  ApplicationName=" + sApplicationName.Trim()  +  Connectin_Parameters;
