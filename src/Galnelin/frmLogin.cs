@@ -431,34 +431,34 @@ namespace Galnelin
                 return;
             }
             
-            Devart.Data.PostgreSql.PgSqlConnection UserLoginForm = new PgSqlConnection();
-            UserLoginForm.UserId = ConfigurationSettings.AppSettings["UserLogin"];
-            UserLoginForm.Password = ConfigurationSettings.AppSettings["UserPassword"];
-            UserLoginForm.Host = ConfigurationSettings.AppSettings["ServerIp"];
-            UserLoginForm.Port = 5432;
-            UserLoginForm.Database = ConfigurationSettings.AppSettings["DataBaseName"];
+            Devart.Data.PostgreSql.PgSqlConnection LoginConnection = new PgSqlConnection();
+            LoginConnection.UserId = ConfigurationSettings.AppSettings["UserLogin"];
+            LoginConnection.Password = ConfigurationSettings.AppSettings["UserPassword"];
+            LoginConnection.Host = ConfigurationSettings.AppSettings["ServerIp"];
+            LoginConnection.Port = 5432;
+            LoginConnection.Database = ConfigurationSettings.AppSettings["DataBaseName"];
 
             string Connectin_Parameters = "; Pooling=true;Min Pool Size=0;Max Pool Size=100;Connection Lifetime=0; Connection Timeout = 0; " +
                                         "Default Command Timeout=0; Character Set = UTF8; ";
 
             string sApplicationName = Environment.MachineName + " - CAMBIO DE CONTRASEÑA DE USUARIO"; 
-            UserLoginForm.ConnectionString += "; ApplicationName=" + sApplicationName + Connectin_Parameters;;
-            UserLoginForm.Open();
+            LoginConnection.ConnectionString += "; ApplicationName=" + sApplicationName + Connectin_Parameters;;
+            LoginConnection.Open();
             
-            UsersLogin LogUser = new UsersLogin(ref UserLoginForm);
+            UsersLogin LogUser = new UsersLogin(ref LoginConnection);
 
             if (string.IsNullOrEmpty(LogUser.BuscarPass(txtUser.Text.Trim())))
             {
                 CajaDialogo.Error("¡No encontramos ninguna contraseña almacenada en su perfil!" + "\n" +
                                   "Verifique que su Alias o Código esté bien escrito." + "\n" +
                                   "Si el problema persiste comuniquese con Recursos Humanos.");
-                UserLoginForm.Close();
+                LoginConnection.Close();
                 return;
             }
 
-            frmCambiarContrasenia oCambiarContrasenia = new frmCambiarContrasenia(ref UserLoginForm, txtUser.Text.Trim(),LogUser.EmpleadoObj.PrimerLogin);
+            frmCambiarContrasenia oCambiarContrasenia = new frmCambiarContrasenia(ref LoginConnection, txtUser.Text.Trim(),LogUser.EmpleadoObj.PrimerLogin);
             oCambiarContrasenia.ShowDialog();
-            UserLoginForm.Close();
+            LoginConnection.Close();
         }
 
         private void cmdIngresoHoras_Click(object sender, EventArgs e)
@@ -473,23 +473,23 @@ namespace Galnelin
 
         private void ultraPictureBox3_Click(object sender, EventArgs e)
         {
-            Devart.Data.PostgreSql.PgSqlConnection UserLoginForm = new PgSqlConnection();
-            UserLoginForm.UserId = ConfigurationSettings.AppSettings["UserLogin"];
-            UserLoginForm.Password = ConfigurationSettings.AppSettings["UserPassword"];
-            UserLoginForm.Host = ConfigurationSettings.AppSettings["ServerIp"];
-            UserLoginForm.Port = 5432;
-            UserLoginForm.Database = ConfigurationSettings.AppSettings["DataBaseName"];
+            Devart.Data.PostgreSql.PgSqlConnection LoginConnection = new PgSqlConnection();
+            LoginConnection.UserId = ConfigurationSettings.AppSettings["UserLogin"];
+            LoginConnection.Password = ConfigurationSettings.AppSettings["UserPassword"];
+            LoginConnection.Host = ConfigurationSettings.AppSettings["ServerIp"];
+            LoginConnection.Port = 5432;
+            LoginConnection.Database = ConfigurationSettings.AppSettings["DataBaseName"];
 
             string Connectin_Parameters = "; Pooling=true;Min Pool Size=0;Max Pool Size=100;Connection Lifetime=0; Connection Timeout = 0; " +
                                         "Default Command Timeout=0; Character Set = UTF8; ";
 
             string sApplicationName = Environment.MachineName + " - INGRESO DE HORAS DE PLANILLA"; ;
-            UserLoginForm.ConnectionString += "; ApplicationName=" + sApplicationName + Connectin_Parameters;;
-            UserLoginForm.Open();
+            LoginConnection.ConnectionString += "; ApplicationName=" + sApplicationName + Connectin_Parameters;;
+            LoginConnection.Open();
 
             try
             {
-                PgSqlCommand PgSqlQueryDatosUser = new PgSqlCommand("select * from planilla.ft_carga_user_ingreso_horas();", UserLoginForm);
+                PgSqlCommand PgSqlQueryDatosUser = new PgSqlCommand("select * from planilla.ft_carga_user_ingreso_horas();", LoginConnection);
                 PgSqlDataReader PgSqlQueryDatosUserReader = PgSqlQueryDatosUser.ExecuteReader();
 
                 if (PgSqlQueryDatosUserReader.Read())
@@ -522,7 +522,7 @@ namespace Galnelin
             {
                 CajaDialogo.Error("¡Ocurrió un error con la ventana de ingreso de horas!" + "\n" + ex.Message);
             }
-            UserLoginForm.Close();
+            LoginConnection.Close();
         }
 
         private void txtPass_ValueChanged(object sender, EventArgs e)
