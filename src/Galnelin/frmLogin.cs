@@ -33,10 +33,9 @@ namespace Galnelin
 
             lblVersionAplicacion.Text = Assembly.GetExecutingAssembly().GetName().Version.ToString();
 
-            FileInfo oFileInfo = new FileInfo(Assembly.GetExecutingAssembly().Location);
-            DateTime dDateTime = oFileInfo.LastWriteTime;
+            DateTime dFechaUltimaActualizacion = new FileInfo(Assembly.GetExecutingAssembly().Location).LastWriteTime;
 
-            lblFechaUltimaActualizacion.Text = dDateTime.ToShortDateString() + ", " + dDateTime.ToShortTimeString();
+            lblFechaUltimaActualizacion.Text = dFechaUltimaActualizacion.ToShortDateString() + ", " + dFechaUltimaActualizacion.ToShortTimeString();
 
         }
 
