@@ -22,7 +22,7 @@ namespace Infragistics.Win.UltraWinSchedule
 
         public new object Value
         {
-            get => empty ? emptyValue : (object)base.Value;
+            get => empty ? emptyValue : base.Value;
             set
             {
                 empty = value == null || value is DBNull;
