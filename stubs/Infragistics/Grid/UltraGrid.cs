@@ -19,7 +19,7 @@ namespace Infragistics.Win.UltraWinGrid
         object origen;
         string miembro, firma;
         bool iniciando, sucia = true, programada, sincronizando;
-        int generacion, enEvento, ind;
+        int generacion, enEvento, sangria;
         UltraGridRow activa, plantilla, pendiente;
         UltraGridCell celdaActiva;
         Font negrita;
@@ -336,8 +336,8 @@ namespace Infragistics.Win.UltraWinGrid
                 var bandas = DisplayLayout.Todas;
                 var raiz = bandas[0];
                 visibles = bandas.ToDictionary(b => b, b => b.Visibles);
-                ind = bandas.Count > 1 ? 1 : 0;
-                int n = ind + Math.Max(1, visibles.Values.Max(v => v.Count));
+                sangria = bandas.Count > 1 ? 1 : 0;
+                int n = sangria + Math.Max(1, visibles.Values.Max(v => v.Count));
                 var v0 = visibles[raiz];
                 var ov = DisplayLayout.Override;
                 string f = n + "|" + string.Join("|", v0.Select(c => c.Titulo + ":" + c.Ancho));
@@ -347,16 +347,16 @@ namespace Infragistics.Win.UltraWinGrid
                     vista.Columns.Clear();
                     for (int k = 0; k < n; k++)
                     {
-                        int j = k - ind;
+                        int j = k - sangria;
                         vista.Columns.Add(new DataGridViewTextBoxColumn
                         {
                             SortMode = DataGridViewColumnSortMode.NotSortable,
                             HeaderText = j >= 0 && j < v0.Count ? v0[j].Titulo : "",
-                            Width = k < ind ? 16 + 12 * bandas.Count : j < v0.Count ? v0[j].Ancho : 100,
+                            Width = k < sangria ? 16 + 12 * bandas.Count : j < v0.Count ? v0[j].Ancho : 100,
                         });
                     }
                 }
-                if (ind == 1) vista.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+                if (sangria == 1) vista.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
                 vista.AutoSizeColumnsMode = DisplayLayout.AutoFitColumns ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
                 vista.ColumnHeadersVisible = raiz.ColHeadersVisible;
                 vista.RowHeadersVisible = ov.RowSelectors != DefaultableBoolean.False;
@@ -385,7 +385,7 @@ namespace Infragistics.Win.UltraWinGrid
             var vis = visibles.TryGetValue(f?.Band ?? ((Cabecera)linea).Banda, out var v) ? v : new List<UltraGridColumn>();
             for (int k = 0; k < n; k++)
             {
-                int j = k - ind;
+                int j = k - sangria;
                 DataGridViewCell c;
                 if (f == null)
                 {
@@ -393,7 +393,7 @@ namespace Infragistics.Win.UltraWinGrid
                     c.Style.BackColor = SystemColors.Control;
                     c.Style.Font = negrita ?? (negrita = new Font(vista.Font, FontStyle.Bold));
                 }
-                else if (k < ind) c = new DataGridViewTextBoxCell { Value = new string(' ', 3 * f.Nivel) + (f.Band.Hijas.Count == 0 ? "" : f.Expandida ? "−" : "+") };
+                else if (k < sangria) c = new DataGridViewTextBoxCell { Value = new string(' ', 3 * f.Nivel) + (f.Band.Hijas.Count == 0 ? "" : f.Expandida ? "−" : "+") };
                 else if (j >= vis.Count) c = new DataGridViewTextBoxCell();
                 else c = CrearCelda(f.Cells.Celda(vis[j]));
                 r.Cells.Add(c);
@@ -450,7 +450,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         UltraGridColumn ColumnaDe(UltraGridRow f, int col)
         {
-            int j = col - ind;
+            int j = col - sangria;
             return visibles.TryGetValue(f.Band, out var v) && j >= 0 && j < v.Count ? v[j] : null;
         }
 
@@ -460,7 +460,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (sucia || sincronizando || enEvento > 0 || IsDisposed) return;
             int i = activa == null ? -1 : lineas.IndexOf(activa);
             int j = celdaActiva != null && visibles.TryGetValue(celdaActiva.Column.Band, out var v) ? v.IndexOf(celdaActiva.Column) : -1;
-            var celda = i < 0 ? null : vista.Rows[i].Cells[j >= 0 ? j + ind : Math.Min(ind, vista.ColumnCount - 1)];
+            var celda = i < 0 ? null : vista.Rows[i].Cells[j >= 0 ? j + sangria : Math.Min(sangria, vista.ColumnCount - 1)];
             if (celda == vista.CurrentCell) return;
             if (vista.IsCurrentCellInEditMode) vista.EndEdit();
             sincronizando = true;
@@ -556,7 +556,7 @@ namespace Infragistics.Win.UltraWinGrid
                 };
                 CellClick += (s, e) =>
                 {
-                    if (grid.ind == 0 || e.ColumnIndex != 0 || e.RowIndex < 0 || e.RowIndex >= grid.lineas.Count || !(grid.lineas[e.RowIndex] is UltraGridRow f)) return;
+                    if (grid.sangria == 0 || e.ColumnIndex != 0 || e.RowIndex < 0 || e.RowIndex >= grid.lineas.Count || !(grid.lineas[e.RowIndex] is UltraGridRow f)) return;
                     if (f.Expandida) { f.Expandida = false; grid.Ensuciar(); }
                     else grid.EnEvento(() => grid.Expandir(f, false));
                 };
@@ -571,7 +571,7 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     var raiz = grid.DisplayLayout.Raiz;
                     if (grid.DisplayLayout.Override.HeaderClickAction == HeaderClickAction.Default || !grid.visibles.TryGetValue(raiz, out var v)) return;
-                    int j = e.ColumnIndex - grid.ind;
+                    int j = e.ColumnIndex - grid.sangria;
                     if (j < 0 || j >= v.Count) return;
                     raiz.Descendente = raiz.Orden == v[j] && !raiz.Descendente;
                     raiz.Orden = v[j];
