@@ -12,7 +12,7 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraCombo : ComboBox, ISupportInitialize
     {
         object origen, ultimo;
-        string miembro, mostrar, valor;
+        string miembro, miembroMostrar, miembroValor;
         bool iniciando, sucia, cargando;
 
         public UltraCombo()
@@ -34,8 +34,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         public new object DataSource { get => origen; set { origen = value; if (!iniciando) Enlazar(); } }
         public string DataMember { get => miembro; set { miembro = value; if (!iniciando) Enlazar(); } }
-        public new string DisplayMember { get => mostrar; set { mostrar = value; Marcar(); } }
-        public new string ValueMember { get => valor; set { valor = value; Marcar(); } }
+        public new string DisplayMember { get => miembroMostrar; set { miembroMostrar = value; Marcar(); } }
+        public new string ValueMember { get => miembroValor; set { miembroValor = value; Marcar(); } }
 
         public new UltraComboStyle DropDownStyle
         {
@@ -98,7 +98,7 @@ namespace Infragistics.Win.UltraWinGrid
             try
             {
                 var tabla = DisplayLayout.Raiz.Vista?.Table;
-                string vm = Miembro(valor, mostrar, tabla), dm = Miembro(mostrar, valor, tabla);
+                string vm = Miembro(miembroValor, miembroMostrar, tabla), dm = Miembro(miembroMostrar, miembroValor, tabla);
                 BeginUpdate();
                 Items.Clear();
                 if (vm != null && DisplayLayout.Raiz.Columns.Existe(vm) && DisplayLayout.Raiz.Columns.Existe(dm))
