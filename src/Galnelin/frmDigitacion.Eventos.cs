@@ -114,7 +114,7 @@ namespace Galnelin
                                         "\nVehiculo: "  +oDataReader.GetString(5 )+
                                         "\nVendedor: "  +oDataReader.GetString(6 )+
                                         "\nFecha de Ingreso: "  +oDataReader.GetDateTime( 9 );
-                        switch ((int) Estado)
+                        switch (Estado)
                         {
                             case 1:
                                 i.Settings.AppearancesSmall.Appearance.Image = this.ExplorerTaller.Groups[1].Items[0].Settings.AppearancesSmall.Appearance.Image;
@@ -238,7 +238,7 @@ namespace Galnelin
                                         "\nVehiculo: "  +oDataReader.GetString(5 )+
                                         "\nVendedor: "  +oDataReader.GetString(6 )+
                                         "\nFecha de Ingreso: "  +oDataReader.GetDateTime( 9 );
-                        switch ((int) Estado)
+                        switch (Estado)
                         {
                             case 1:
                                 i.Settings.AppearancesSmall.Appearance.Image = this.ExplorerTaller.Groups[1].Items[0].Settings.AppearancesSmall.Appearance.Image;
@@ -751,12 +751,12 @@ namespace Galnelin
                     oCommandDiff.Parameters.Add("codigo", PgSqlType.VarChar).Value = codigoDiff;
                     oCommandDiff.ExecuteNonQuery();
                     xTranDiff.Commit();
-                    strErrores = strErrores + (contador + "---OK---" + codigoDiff + "\n").ToString();
+                    strErrores = strErrores + (contador + "---OK---" + codigoDiff + "\n");
                 }
                 catch (Exception exm)
                 {
                     xTranDiff.Rollback();
-                    strErrores = strErrores + (contador + "---ERROR---" + codigoDiff + "["+exm.Message+"]\n").ToString();
+                    strErrores = strErrores + (contador + "---ERROR---" + codigoDiff + "["+exm.Message+"]\n");
                 }
             }
             // The log is shown only at the end, so nothing appears in txtLog while the loop runs.
