@@ -154,13 +154,13 @@ namespace Galnelin
 
                 // Manual cones come from a second query on the same connection. This only works
                 // once the first reader is closed.
-                PgSqlCommand oSearchCommand2a = new PgSqlCommand( "SELECT * FROM taller.function3(:sucursal) " , pscConnection_principal );
-                oSearchCommand2a.Parameters.Add( "sucursal" , PgSqlType.Char ).Value = this.sSucursal;
+                PgSqlCommand oSearchCommand2 = new PgSqlCommand( "SELECT * FROM taller.function3(:sucursal) " , pscConnection_principal );
+                oSearchCommand2.Parameters.Add( "sucursal" , PgSqlType.Char ).Value = this.sSucursal;
 
                 PgSqlDataReader oDataReader2 = null;
                 try
                 {
-                    oDataReader2 = oSearchCommand2a.ExecuteReader();
+                    oDataReader2 = oSearchCommand2.ExecuteReader();
                     while ( oDataReader2.Read() )
                     {
 
