@@ -378,11 +378,11 @@ namespace Galnelin
                                                     // separate from pscConnection, with the password
                                                     // copied over because the password is set separately
                                                     // from the connection string.
-                                                    PgSqlConnection pscConnectionFoxPro_key = new PgSqlConnection(pscConnection.ConnectionString);
-                                                    pscConnectionFoxPro_key.Password =  pscConnection.Password;
-                                                    pscConnectionFoxPro_key.Open();
+                                                    PgSqlConnection pscConnectionOrden = new PgSqlConnection(pscConnection.ConnectionString);
+                                                    pscConnectionOrden.Password =  pscConnection.Password;
+                                                    pscConnectionOrden.Open();
 
-                                                    frmOrden_Trabajo frmOT = new frmOrden_Trabajo(pscConnectionFoxPro_key, sSucursal, sUser, UserLoginStatus);
+                                                    frmOrden_Trabajo frmOT = new frmOrden_Trabajo(pscConnectionOrden, sSucursal, sUser, UserLoginStatus);
                                                     frmOT.RecuperarOrdenTrabajo(Convert.ToInt32(e.Item.Key));
                                                     frmOT.MdiParent = this;
                                                     frmOT.Show();
