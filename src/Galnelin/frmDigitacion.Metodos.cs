@@ -33,8 +33,8 @@ namespace Galnelin
         private void OnAgregarLista_ProductosReemplazo(string pCodigoProductoPadre, string pCodigoProductoHijo)
         {
             bool Encontrado = false;
-            foreach (System.Windows.Forms.Form frm in System.Windows.Forms.Application.OpenForms)
-                if (frm.GetType() == typeof(frmCreacionEquivalentes))
+            foreach (System.Windows.Forms.Form ventana in System.Windows.Forms.Application.OpenForms)
+                if (ventana.GetType() == typeof(frmCreacionEquivalentes))
                 {
                     Encontrado = true;
                     break;
@@ -64,8 +64,8 @@ namespace Galnelin
             decimal pImpuestoArancelario, bool pExtendido, decimal pCostoPromedio, decimal pCostoListaPrecio)
         {
             bool Encontrado = false;
-            foreach (System.Windows.Forms.Form frm in System.Windows.Forms.Application.OpenForms)
-                if (frm.GetType() == typeof(frmCreacionEquivalentes))
+            foreach (System.Windows.Forms.Form ventana in System.Windows.Forms.Application.OpenForms)
+                if (ventana.GetType() == typeof(frmCreacionEquivalentes))
                 {
                     Encontrado = true;
                     break;
