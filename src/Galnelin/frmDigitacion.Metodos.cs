@@ -117,19 +117,19 @@ namespace Galnelin
                 ((Form)sender).Dispose();
                 Console.WriteLine("Antes Total Memory:" + GC.GetTotalMemory(false));
             }
-            int contador = -1;
+            int indice = -1;
             for (int i = 0; i < this.forms.Count; i++)
             {
-                // The last matching index wins. If sender was never tracked, contador stays at -1
+                // The last matching index wins. If sender was never tracked, indice stays at -1
                 // and the list is left as it is.
-                if (this.forms[i] == sender) contador = i;
+                if (this.forms[i] == sender) indice = i;
             }
 
-            if (contador >= 0)
+            if (indice >= 0)
             {
-                ((Form)this.forms[contador]).Dispose();
-                this.forms[contador] = null;
-                this.forms.RemoveAt(contador);
+                ((Form)this.forms[indice]).Dispose();
+                this.forms[indice] = null;
+                this.forms.RemoveAt(indice);
             }
 
             Console.WriteLine("Despues Total Memory:" + GC.GetTotalMemory(false));
