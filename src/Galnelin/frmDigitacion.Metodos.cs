@@ -288,9 +288,9 @@ namespace Galnelin
             if (sSucursal != "00" && sSucursal != "02" && sSucursal != "03")
             {
 
-                PgSqlCommand commandao = new PgSqlCommand("select * from public.ft_puede_ver_barra_lateral_izquierda(:p_user);", pscConnection_principal);
-                commandao.Parameters.Add("p_user", PgSqlType.VarChar).Value = UserLoginStatus.EmpleadoObj.UserDB.Trim();
-                if (System.Convert.ToBoolean(commandao.ExecuteScalar()))
+                PgSqlCommand comando = new PgSqlCommand("select * from public.ft_puede_ver_barra_lateral_izquierda(:p_user);", pscConnection_principal);
+                comando.Parameters.Add("p_user", PgSqlType.VarChar).Value = UserLoginStatus.EmpleadoObj.UserDB.Trim();
+                if (System.Convert.ToBoolean(comando.ExecuteScalar()))
                 {
                     this.ExplorerTaller.Visible = true;
                     this.uExplorer.Visible = true;
