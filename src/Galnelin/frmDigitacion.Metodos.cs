@@ -315,7 +315,7 @@ namespace Galnelin
             }
         }
 
-        public void EstablecerNuevamenteLaConexion(PgSqlConnection strconn)
+        public void EstablecerNuevamenteLaConexion(PgSqlConnection conexion)
         {
             // SHOW SERVER_VERSION is a cheap round trip used only to test whether the current
             // connection still reaches the server.
@@ -330,12 +330,12 @@ namespace Galnelin
                 // Only an IOException is treated as a lost link. A new connection is built from
                 // the passed connection's string and password, and once open it replaces pscConnection
                 // for all later work in this form.
-                PgSqlConnection pscConnection_principalPrueba = new PgSqlConnection(strconn.ConnectionString);
-                pscConnection_principalPrueba.Password = strconn.Password;
+                PgSqlConnection pscConnectionNueva = new PgSqlConnection(conexion.ConnectionString);
+                pscConnectionNueva.Password = conexion.Password;
                 try
                 {
-                    pscConnection_principalPrueba.Open();
-                    pscConnection = pscConnection_principalPrueba;
+                    pscConnectionNueva.Open();
+                    pscConnection = pscConnectionNueva;
                     try
                     {
                         // The same probe is sent again on the new connection, so success is
