@@ -121,9 +121,9 @@ namespace Galnelin
                     // user keeps their work after logging back in.
                     if (sUser != login.User)
                     {
-                        foreach (System.Windows.Forms.Form controles in base.MdiChildren)
+                        foreach (System.Windows.Forms.Form ventanaHija in base.MdiChildren)
                         {
-                            controles.Close();
+                            ventanaHija.Close();
                         }
                        
                     }
