@@ -370,35 +370,35 @@ namespace Galnelin
         {
             // Any failure, including a null or non-boolean result, leaves the answer false, so an
             // error hides the feature rather than showing it.
-            Boolean PuedeVerColumnaEliminarMayoreo = false;
+            Boolean PuedeVerFusible = false;
             try
             {
                 PgSqlCommand CmdConsultar = new PgSqlCommand("select * from public.sp_current_usuario_tiene_permiso_ver_mayoreo () "
                 , pscConnection_principal);
 
-                PuedeVerColumnaEliminarMayoreo = Convert.ToBoolean(CmdConsultar.ExecuteScalar());               
+                PuedeVerFusible = Convert.ToBoolean(CmdConsultar.ExecuteScalar());               
             }
             catch (System.Exception ex)
             {
             }
-            return PuedeVerColumnaEliminarMayoreo;
+            return PuedeVerFusible;
         }
         private bool EsteUsuarioPuedeVerFusibleValidarFacturas(string codigoempleado)
         {
             // Same rule as EsteUsuarioPuedeVerFusible: any exception counts as no permission.
-            Boolean PuedeVerColumnaEliminarMayoreo = false;
+            Boolean PuedeVerFusible = false;
             try
             {
                 PgSqlCommand CmdConsultar = new PgSqlCommand("select * from public.sp_current_usuario_tiene_permiso_ver_fusible_validar_facturas(:p_codigoempleado) "
                 ,pscConnection_principal);
                 CmdConsultar.Parameters.Add("p_codigoempleado",PgSqlType.VarChar).Value = codigoempleado;
 
-                PuedeVerColumnaEliminarMayoreo = Convert.ToBoolean(CmdConsultar.ExecuteScalar());
+                PuedeVerFusible = Convert.ToBoolean(CmdConsultar.ExecuteScalar());
             }
             catch (System.Exception ex)
             {
             }
-            return PuedeVerColumnaEliminarMayoreo;
+            return PuedeVerFusible;
         }
 
         private void pscConnection_StateChange(object sender,
