@@ -458,8 +458,7 @@ namespace Galnelin
                 CmdRegistrarCliente.Parameters.Add("usuario_logueado", Devart.Data.PostgreSql.PgSqlType.VarChar).Value = sUser;
                 CmdRegistrarCliente.Parameters.Add("codigoempleado_logueado", Devart.Data.PostgreSql.PgSqlType.VarChar).Value = pUsuarioLogueado.CodigoEmpleado;
                 // The assembly version is sent as four dot-separated parts, for example 1.0.0.0.
-                string Version = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
-                CmdRegistrarCliente.Parameters.Add("version", Devart.Data.PostgreSql.PgSqlType.VarChar).Value = Version;
+                CmdRegistrarCliente.Parameters.Add("version", Devart.Data.PostgreSql.PgSqlType.VarChar).Value = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
                 CmdRegistrarCliente.ExecuteNonQuery();
             }
             catch(Exception e)
