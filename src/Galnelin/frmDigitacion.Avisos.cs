@@ -45,9 +45,9 @@ namespace Galnelin
                 pscConnection.Open();
             }
          
-            frmFamiliaDescuentoMaximo form5 = new frmFamiliaDescuentoMaximo(pscConnection, UserLoginStatus.CodigoEmpleado, sSucursal);
-            form5.MdiParent = this;
-            form5.Show();
+            frmFamiliaDescuentoMaximo frmDescuento = new frmFamiliaDescuentoMaximo(pscConnection, UserLoginStatus.CodigoEmpleado, sSucursal);
+            frmDescuento.MdiParent = this;
+            frmDescuento.Show();
         }
 
         /// <summary>
