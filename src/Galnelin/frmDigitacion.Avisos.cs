@@ -181,7 +181,7 @@ namespace Galnelin
             }
         }
 
-        private void CargarSonido()
+        private void ReproducirSonido()
         {
             // Play runs asynchronously, so DoWork returns right after starting the sound.
             System.Media.SoundPlayer simpleSound = new System.Media.SoundPlayer(LorreLix.Properties.Resources.Dingdong);
@@ -191,7 +191,7 @@ namespace Galnelin
 
         private void bgwSonido_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            CargarSonido();
+            ReproducirSonido();
         }
 
         private void ctlEstadosFusibles2_Click(object sender, EventArgs e)
