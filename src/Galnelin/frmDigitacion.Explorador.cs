@@ -78,7 +78,7 @@ namespace Galnelin
                         if (ValidadorVentana.VerificarPermisosDeVentana(NombreParaPermiso, pscConnection.UserId))
                         {
                             // The form gets its own connection, built from the shared one's string
-                            // with the password copied explicitly, as at line 31. If Open throws,
+                            // with the password copied explicitly, as at the top of this handler. If Open throws,
                             // the catch at the end reports the message and no window opens.
                             PgSqlConnection WorkShopNode = new PgSqlConnection(pscConnection.ConnectionString);
                             WorkShopNode.Password = pscConnection.Password;
@@ -185,7 +185,7 @@ namespace Galnelin
 
                             if (ValidadorVentana.VerificarPermisosDeVentana(NombreParaPermiso, sUser))
                             {
-                                // This copy follows the same pattern as line 66: same string,
+                                // This copy follows the same pattern as the crearorden one: same string,
                                 // password copied, opened before the form is built.
                                 PgSqlConnection BodegaOperacionesNode = new PgSqlConnection(pscConnection.ConnectionString);
                                 BodegaOperacionesNode.Password = pscConnection.Password;

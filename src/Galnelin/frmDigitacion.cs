@@ -36,8 +36,8 @@ namespace Galnelin
     {
 
         /// <summary>
-        /// Win32 import that lets the process trim its own working set. Nothing in this part of the
-        /// class calls it. The two sizes are plain int, so any value passed must fit in a 32-bit
+        /// Win32 import that lets the process trim its own working set; FlushMemory calls it.
+        /// The two sizes are plain int, so any value passed must fit in a 32-bit
         /// signed integer.
         /// </summary>
         [DllImport("kernel32.dll", EntryPoint = "SetProcessWorkingSetSize")]
