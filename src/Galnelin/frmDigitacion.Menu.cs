@@ -1107,8 +1107,7 @@ case "Consulta Aportaciones":
                     {
                         PgSqlConnection Db_conexion = new PgSqlConnection(ConectionStringAdvance);
                         Db_conexion.Open();
-                        AnalisisInformacion.frmMainDashboardsGerentesTienda.VerInformacion Ver__Talleres = AnalisisInformacion.frmMainDashboardsGerentesTienda.VerInformacion.Talleres_Galnelin;
-                        forma = new AnalisisInformacion.frmMainDashboardsGerentesTienda(pscConnection, Ver__Talleres);
+                        forma = new AnalisisInformacion.frmMainDashboardsGerentesTienda(pscConnection, AnalisisInformacion.frmMainDashboardsGerentesTienda.VerInformacion.Talleres_Galnelin);
                     }
                     else { forma = null; error_control = true; name_form = "DashBoard Talleres"; }
                     break;
@@ -1126,8 +1125,7 @@ case "Consulta Aportaciones":
                     {
                         PgSqlConnection Db_conexion = new PgSqlConnection(ConectionStringAdvance);
                         Db_conexion.Open();
-                        AnalisisInformacion.frmMainDashboardsGerentesTienda.VerInformacion Ver__Mayoreo = AnalisisInformacion.frmMainDashboardsGerentesTienda.VerInformacion.Mayoreo;
-                        forma = new AnalisisInformacion.frmMainDashboardsGerentesTienda(pscConnection, Ver__Mayoreo);
+                        forma = new AnalisisInformacion.frmMainDashboardsGerentesTienda(pscConnection, AnalisisInformacion.frmMainDashboardsGerentesTienda.VerInformacion.Mayoreo);
                     }
                     else { forma = null; error_control = true; name_form = "DashBoard Mayoreo"; }
                     break;
