@@ -2232,14 +2232,14 @@ case "Consulta Detallada de Deducciones Empleados":
                 case "Ingresos":
                     if (permisos.VerificarPermisosDeVentana("frmIngresoCaja", sUser))
                     {
-                        Cajero NewCaja = new Cajero(pscConnection);
-                        if (NewCaja.RecuperarRegistroPorCodigoEmpleado(UserLoginStatus.CodigoEmpleado.Trim()))
+                        Cajero cajero = new Cajero(pscConnection);
+                        if (cajero.RecuperarRegistroPorCodigoEmpleado(UserLoginStatus.CodigoEmpleado.Trim()))
                         {
                             System.DateTime fechaFactura = Galnelin.Core.Tools.FacturacionDate(ref pscConnection, sSucursal);
                             PgSqlConnection conection = new PgSqlConnection(pscConnection.ConnectionString);
                             conection.Password = pscConnection.Password;
                             conection.Open();
-                            forma = new Galnelin.CuentasxCobrar.frmIngresoCaja(conection, sSucursal, NewCaja.NombreCajero.Trim(), NewCaja.CodigoCajero.Trim(), fechaFactura, UserLoginStatus);
+                            forma = new Galnelin.CuentasxCobrar.frmIngresoCaja(conection, sSucursal, cajero.NombreCajero.Trim(), cajero.CodigoCajero.Trim(), fechaFactura, UserLoginStatus);
                         }
                         else
                         {
