@@ -2799,10 +2799,10 @@ case "Utilidades Por Cliente":
                         UserLoginStatus = new Galnelin.Core.Users_Login.UsersLogin(ref pscConnection);
                         UserLoginStatus.BuscarPass(Codigo_Temp);
                         if (UserLoginStatus.UtilizaBloqueoPorInactividad(pscConnection.UserId) == true) {
-                            Int32 Time = 300000;
-                            Time = UserLoginStatus.ObtenerTiempoValidoInactividad(UserLoginStatus.EmpleadoObj.UserDB.Trim());
-                            if (Time > 0)
-                                TimerInactividad.Interval = Time;
+                            Int32 milisegundos_validos = 300000;
+                            milisegundos_validos = UserLoginStatus.ObtenerTiempoValidoInactividad(UserLoginStatus.EmpleadoObj.UserDB.Trim());
+                            if (milisegundos_validos > 0)
+                                TimerInactividad.Interval = milisegundos_validos;
                             TimerInactividad.Enabled = true;
                             TimerInactividad.Stop();
                             TimerInactividad.Start();
