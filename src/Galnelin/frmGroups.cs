@@ -267,8 +267,7 @@ namespace Galnelin
             dsGrupos = new DataSet();
 			// Fills the combo with group names. The grant uses the combo's text, so a typed name
 			// also works.
-			PgSqlDataAdapter pda = new PgSqlDataAdapter("SELECT groname FROM pg_group;", pscConnection);
-			pda.Fill(dsGrupos);
+			new PgSqlDataAdapter("SELECT groname FROM pg_group;", pscConnection).Fill(dsGrupos);
 
 			this.cbxUsuario.DataSource = dsGrupos;
 		}
@@ -277,8 +276,7 @@ namespace Galnelin
 		{
             string sQuery = "SELECT * FROM pg_tables where schemaname = 'public' ORDER BY tablename;";
 			dsTables = new DataSet();
-			PgSqlDataAdapter pda = new PgSqlDataAdapter(sQuery, pscConnection); 
-			pda.Fill(dsTables);
+			new PgSqlDataAdapter(sQuery, pscConnection).Fill(dsTables);
 
 			// DefaultValue applies only to rows added later, so the rows already loaded are set to
 			// false explicitly.
@@ -352,8 +350,7 @@ namespace Galnelin
                 sb.Append((this.cbxUsuario.Text ?? "").Replace("\"", "\"\""));
                 sb.Append("\";");
                 
-                PgSqlCommand pscCommand = new PgSqlCommand(sb.ToString(), pscConnection);
-                pscCommand.ExecuteNonQuery();
+                new PgSqlCommand(sb.ToString(), pscConnection).ExecuteNonQuery();
             }
         }
         #region Eventos
