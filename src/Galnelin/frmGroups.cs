@@ -296,38 +296,38 @@ namespace Galnelin
         {
             StringBuilder sb = new StringBuilder();
 
-            StringBuilder sb2 = new StringBuilder();
+            StringBuilder sbPrivilegios = new StringBuilder();
 
             // Builds a comma-separated privilege list, e.g. Select and Update checked gives
             // "SELECT ,UPDATE ". The Rule, References and Trigger boxes are not read here.
             if (chkSelect.Checked == true)
-                sb2.Append("SELECT ");
+                sbPrivilegios.Append("SELECT ");
 
             if (chkInsert.Checked == true)
             {
-                if (sb2.Length > 0)
-                    sb2.Append(",");
+                if (sbPrivilegios.Length > 0)
+                    sbPrivilegios.Append(",");
 
-                sb2.Append("INSERT ");
+                sbPrivilegios.Append("INSERT ");
             }
 
             if (chkUpdate.Checked == true)
             {
-                if (sb2.Length > 0)
-                    sb2.Append(",");
+                if (sbPrivilegios.Length > 0)
+                    sbPrivilegios.Append(",");
 					
-                sb2.Append("UPDATE ");
+                sbPrivilegios.Append("UPDATE ");
             }
 
             if (chkDelete.Checked == true)
             {
-                if (sb2.Length > 0)
-                    sb2.Append(",");
+                if (sbPrivilegios.Length > 0)
+                    sbPrivilegios.Append(",");
 
-                sb2.Append("DELETE ");
+                sbPrivilegios.Append("DELETE ");
             }
 
-            if (sb2.Length == 0)
+            if (sbPrivilegios.Length == 0)
             {
                 Bodega.AlertasSistema.Warning("Seleccione al menos un privilegio.");
                 return;
@@ -341,7 +341,7 @@ namespace Galnelin
                 
                 sb.Clear();
                 sb.Append("GRANT ");
-                sb.Append(sb2.ToString());
+                sb.Append(sbPrivilegios.ToString());
                 sb.Append("ON \"public\".\"");
                 // Doubling embedded quotes keeps the name a single quoted identifier, e.g. my"tab
                 // becomes "my""tab".
