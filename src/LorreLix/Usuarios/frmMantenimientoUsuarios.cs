@@ -222,10 +222,10 @@ namespace LorreLix.Usuarios
                 {
                     try
                     {
-                        Galnelin.Core.Usuarios.Usuarios nuevoUsuario = new Galnelin.Core.Usuarios.Usuarios(psConnection);
-                        nuevoUsuario.ModificarUsuario(e.Row.Cells["username"].Value.ToString().Trim(), e.Row.Cells["password"].Value.ToString().Trim(),
+                        Galnelin.Core.Usuarios.Usuarios miUsuario = new Galnelin.Core.Usuarios.Usuarios(psConnection);
+                        miUsuario.ModificarUsuario(e.Row.Cells["username"].Value.ToString().Trim(), e.Row.Cells["password"].Value.ToString().Trim(),
                             Convert.ToBoolean(e.Row.Cells["usercreatedb"].Value), Convert.ToBoolean(e.Row.Cells["usersuper"].Value));
-                        nuevoUsuario.SalvarDatos();
+                        miUsuario.SalvarDatos();
                         CajaDialogo.Mostrar("Usuario Modificado Satisfactoriamente!", System.Windows.Forms.MessageBoxIcon.Information);
                         cmdRefrescar_Click(sender, e);//Refresca el Grid..
                     }
