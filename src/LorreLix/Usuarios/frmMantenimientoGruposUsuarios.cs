@@ -27,10 +27,10 @@ namespace LorreLix.Usuarios
         private void CargarComboUsuarios()
         {
             // The grid stores usesysid while the combo shows usename.
-            PgSqlDataAdapter dt = new PgSqlDataAdapter("select usesysid,usename from pg_user order by usename",psConnection);
-            DataTable dtGrupos = new DataTable("users");
-            dt.Fill(dtGrupos);
-            this.cmbUsuarios.DataSource = dtGrupos;
+            PgSqlDataAdapter da = new PgSqlDataAdapter("select usesysid,usename from pg_user order by usename",psConnection);
+            DataTable dtUsuariosCombo = new DataTable("users");
+            da.Fill(dtUsuariosCombo);
+            this.cmbUsuarios.DataSource = dtUsuariosCombo;
             this.cmbUsuarios.ValueMember = "usesysid";
 
             this.cmbUsuarios.DisplayMember = "usename";
