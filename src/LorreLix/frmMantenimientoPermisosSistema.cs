@@ -289,13 +289,13 @@ namespace LorreLix
 			Infragistics.Win.UltraWinGrid.UltraGridRow urow = grDetalle.ActiveRow;
 			// Band 0 is an employee row and band 1 is one of that employee's authorization rows.
 			// Both indexes must exist in the grid layout.
-			Infragistics.Win.UltraWinGrid.UltraGridBand band1 = grDetalle.DisplayLayout.Bands[0];
-			Infragistics.Win.UltraWinGrid.UltraGridBand band2 = grDetalle.DisplayLayout.Bands[1];
+			Infragistics.Win.UltraWinGrid.UltraGridBand bandaEmpleados = grDetalle.DisplayLayout.Bands[0];
+			Infragistics.Win.UltraWinGrid.UltraGridBand bandaAutorizaciones = grDetalle.DisplayLayout.Bands[1];
 
 			if (urow != null)
 			{
 				string sUsuario = "";
-				if (urow.Band == band1)
+				if (urow.Band == bandaEmpleados)
 				{
 					this.cmdGuardar.Text = "Guardar";
 					this.cmbUsuario.Enabled = true;
@@ -308,7 +308,7 @@ namespace LorreLix
 					this.cmbUsuario.Value = sUsuario;
 					this.cmbUsuario.Focus();
 				}
-				if (urow.Band == band2)
+				if (urow.Band == bandaAutorizaciones)
 				{
 					// In update mode the user, branch and level stay locked to the selected row's
 					// values; only the dates can change.
