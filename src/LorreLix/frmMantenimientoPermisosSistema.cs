@@ -104,13 +104,13 @@ namespace LorreLix
 		/// </summary>
 		void CargarDetallesNivelAutorizacionPorUsuario()
 		{
-			PostgreSql.PgSqlDataAdapter myda2 = new PostgreSql.PgSqlDataAdapter(
+			PostgreSql.PgSqlDataAdapter myda = new PostgreSql.PgSqlDataAdapter(
 				new PostgreSql.PgSqlCommand(
 				"select trim(username) as username,sucursal,nivelautorizacion,fechainicioautorizacion,fechacaducidadautorizacion from public.autorizaciones_sistema order by username,sucursal,nivelautorizacion,fechainicioautorizacion,fechacaducidadautorizacion", psConnection));
 			dsWindows1.autorizaciones.Clear();
 			try
 			{
-				myda2.Fill(dsWindows1.autorizaciones);
+				myda.Fill(dsWindows1.autorizaciones);
 			}
 			catch (Exception ex)
 			{
