@@ -180,11 +180,8 @@ namespace LorreLix
 				if (this.cmbUsuario.Enabled == true)
 				{
 					Planillass.frmConsultaEmpleados ofrmConsulta = new Planillass.frmConsultaEmpleados(psConnection, sSucursal);
-					DialogResult result;
 
-					result = ofrmConsulta.ShowDialog();
-
-					if (result != DialogResult.Cancel)
+					if (ofrmConsulta.ShowDialog() != DialogResult.Cancel)
 					{
 						this.cmbUsuario.Value = ofrmConsulta.sCodigoEmpleado;
 					}
