@@ -84,8 +84,7 @@ namespace LorreLix
 			{
 				PostgreSql.PgSqlCommand cmd = new PostgreSql.PgSqlCommand("select * from public.sp_carga_sucursales_activas();", psConnection);
 				System.Data.DataTable dt = new System.Data.DataTable();
-				PostgreSql.PgSqlDataAdapter dta = new PostgreSql.PgSqlDataAdapter(cmd);
-				dta.Fill(dt);
+				new PostgreSql.PgSqlDataAdapter(cmd).Fill(dt);
 
 				cbxSucursal.DataSource = dt;
 				cbxSucursal.DisplayMember = "codigo";
