@@ -33,7 +33,7 @@ namespace Galnelin
         /// image palette: its items 0 to 6 must exist in that order, because each cone borrows the
         /// small image of one of them.
         /// </summary>
-        private void revision2()
+        private void CargarConosTaller()
         {
             // Reopens the main connection if it is closed. The stored connection string and
             // password are applied only when the connection has never had a string, so a string

@@ -480,12 +480,12 @@ namespace Galnelin
         }
 
         /// <summary>
-        /// Runs revision2, then hands focus back to the first button, the counterpart of
+        /// Runs CargarConosTaller, then hands focus back to the first button, the counterpart of
         /// ultraButton1_Click.
         /// </summary>
         private void ultraButton2_Click(object sender, EventArgs e)
         {
-            revision2();
+            CargarConosTaller();
             ultraButton1.Focus();
         }
         #endregion

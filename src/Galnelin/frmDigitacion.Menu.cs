@@ -2481,7 +2481,7 @@ case "Utilidades Por Cliente":
                     dManager.ControlPanes[1].Show();
                     if (pscConnection.State != System.Data.ConnectionState.Open) pscConnection.Open();
                     eliminar_nodos();
-                    revision2();
+                    CargarConosTaller();
                     break;
                 case "mMaestros_Monedas": if (permisos.VerificarPermisosDeVentana("frmMantenimientoMonedas", sUser)) { forma = new Bodega.frmMantenimientoMonedas(pscConnection); } else { forma = null; error_control = true; name_form = "frmMantenimientoMonedas"; }  break;
                 case "mMaestros_Proveedores":

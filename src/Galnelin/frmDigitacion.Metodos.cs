@@ -296,14 +296,14 @@ namespace Galnelin
                     this.uExplorer.Visible = true;
                     this.ExplorerRequisiciones.Visible = true;
                     this.dManager.ControlPanes[1].Show();
-                    revision2();
+                    CargarConosTaller();
                 }
                 else
                 {
                     this.ExplorerTaller.Visible = false;
                     this.uExplorer.Visible = false;
                     this.ExplorerRequisiciones.Visible = false;
-                    // Denied users return before the dock pane is shown and before revision2 runs.
+                    // Denied users return before the dock pane is shown and before CargarConosTaller runs.
                     return;
                 }
             }
@@ -311,7 +311,7 @@ namespace Galnelin
             {
                 this.ExplorerTaller.Visible = true;
                 this.dManager.ControlPanes[1].Show();
-                revision2();
+                CargarConosTaller();
             }
         }
 
